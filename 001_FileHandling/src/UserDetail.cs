@@ -31,7 +31,8 @@ namespace FileHandling
                 + System.Security.Principal.WindowsBuiltInRole.AccountOperator.ToString() + ":" + wiPrincipal.IsInRole(System.Security.Principal.WindowsBuiltInRole.AccountOperator) + ";"
                 + System.Security.Principal.WindowsBuiltInRole.BackupOperator.ToString() + ":" + wiPrincipal.IsInRole(System.Security.Principal.WindowsBuiltInRole.BackupOperator);
 
-            IdentityReferenceCollection referenceCollection = wiUser.Groups;
+            System.Collections.Generic.IEnumerable<IdentityReference> referenceCollection = new IdentityReference[0];
+            try { referenceCollection = wiUser.Groups; } catch (NotImplementedException) { } // Mono has no groups
             String referenceGroups = string.Empty;
             foreach (IdentityReference reference in referenceCollection)
             {

@@ -27,7 +27,7 @@ namespace FileHandling
         {
             // create temp file for zipping to avoid rewriting every access to
             // this file again
-            string tempFileName = new FileInfo(fullFileName).Directory.FullName + "\\" + Path.GetFileNameWithoutExtension(fullFileName) + "_"
+            string tempFileName = new FileInfo(fullFileName).Directory.FullName + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(fullFileName) + "_"
                                                                                        + File.GetLastAccessTime(fullFileName).ToString("yyyyMMddHHmmss")
                                                                                        + Path.GetExtension(fullFileName);
             try
@@ -86,7 +86,7 @@ namespace FileHandling
             string[] tempFileNames = new string[fullFileNames.Length];
             for (int i = 0; i < fullFileNames.Length; i++)
             {
-                tempFileNames[i] = new FileInfo(fullFileNames[i]).Directory.FullName + "\\" + Path.GetFileNameWithoutExtension(fullFileNames[i]) + "_"
+                tempFileNames[i] = new FileInfo(fullFileNames[i]).Directory.FullName + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(fullFileNames[i]) + "_"
                                                                   + File.GetLastAccessTime(fullFileNames[i]).ToString("yyyyMMddHHmmss")
                                                                   + Path.GetExtension(fullFileNames[i]);
                 try
