@@ -101,6 +101,8 @@ namespace MMI
             return firmware_flags[flagPosition];
         }
 
+        public byte GetFirmwareFlags(FirmwareFlagIds flag) { return GetFirmwareFlags((int)flag); }
+
         public bool IsFirmwareFlagSetFor(FirmwareFlagIds flag)
         {
             switch (flag)

@@ -97,7 +97,7 @@ namespace MMI
 			catch (IndexOutOfRangeException)
 			{
 
-				GlobalLogger.Instance.WriteLine("TxPacket to large.\n" + preamble.ToString() + "\n" + BitConverter.ToString(tempBufferOut), GlobalLogger.Level.DEBUG);
+				GlobalLogger.Instance.WriteLine("TxPacket to large.\n" + preamble.ToString() + "\n" + BitConverter.ToString(tempBufferOut), GlobalLogger.Level.Debug);
 
 				preamble = 0;
 				tempBufferOut = new byte[0];

@@ -1004,7 +1004,7 @@ namespace MMI
         {
             ParseErrorCodes result = ParseErrorCodes.FATALERROR;
             this.responseMessage = response;
-            if (generatedMessage[0] != responseMessage[0] || generatedMessage[1] != responseMessage[1]) { GlobalLogger.Instance.WriteLine("FATALERROR IN PARSE RESPONSE\n" + BitConverter.ToString(generatedMessage) + "\n"+ BitConverter.ToString(responseMessage), GlobalLogger.Level.ERROR); return ParseErrorCodes.FATALERROR; }
+            if (generatedMessage[0] != responseMessage[0] || generatedMessage[1] != responseMessage[1]) { GlobalLogger.Instance.WriteLine("FATALERROR IN PARSE RESPONSE\n" + BitConverter.ToString(generatedMessage) + "\n"+ BitConverter.ToString(responseMessage), GlobalLogger.Level.Error); return ParseErrorCodes.FATALERROR; }
 
             if(response.Length == 3 && generatedMessage[0] == response[0] && generatedMessage[1] == response[1] && response[2]== (byte)Subcommands_MMI_HW.ACKN_NOT_SUPPORTED)
             {return ParseErrorCodes.NOTSUPPORTED;}
@@ -1046,7 +1046,7 @@ namespace MMI
                     break;
             }
             if(result == ParseErrorCodes.FATALERROR || result == ParseErrorCodes.RESPONSEUNKNOWN)
-            { GlobalLogger.Instance.WriteLine(result.ToString()+" IN ParseResponse()\n" + BitConverter.ToString(generatedMessage) + "\n" + BitConverter.ToString(responseMessage), GlobalLogger.Level.ERROR); }
+            { GlobalLogger.Instance.WriteLine(result.ToString()+" IN ParseResponse()\n" + BitConverter.ToString(generatedMessage) + "\n" + BitConverter.ToString(responseMessage), GlobalLogger.Level.Error); }
             return result;
         }
     }

@@ -17,12 +17,12 @@ namespace MMI
         SET = 17,
     }
 
-    public enum SubCommands_Transmit : byte
+    public enum Subcommands_FirmWare : byte
     {
-        START_TRANSMISSION  = 0x12,
-        TRANSMISSION        = 0x13,
-        END_TRANSMISSION    = 0x14,
-        DELETE_RINGBUFFER   = 0x15,
+        START   = 0x12,
+        DATA    = 0x13,
+        END     = 0x14,
+        DELETE  = 0x15,
     }
 
     public enum OperationModes : byte {

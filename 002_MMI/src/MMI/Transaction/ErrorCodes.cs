@@ -1,11 +1,11 @@
 namespace MMI
 {
-    enum ErrorCodes : byte {
-        SUCCESS = 0x11,
+    enum Subcommands_MMI_HW : byte {
+        ACKN_OK = 0x11,
         CRC_ERROR = 0x12,
-        END_TRANSMISSION = 0x13,
+        ACKN_ERROR_AVAILABLE = 0x13,
         TEST_PASSSED = 0x14,
         TEST_FAILED = 0x15,
-        NOT_SUPPORTED = 0x16,
+        ACKN_NOT_SUPPORTED = 0x16,
     }
 }

@@ -1,10 +1,10 @@
 namespace MMI
 {
-    public enum FrameControl : byte
+    public enum ParserFlags : byte
     {
         USB_EP = 0x00,
-        SOH = 0x01,
-        EOT = 0x04,
-        DLE = 0x10
+        STARTO = 0x01,
+        ENDOFS = 0x04,
+        CONTROLO = 0x10
     }
 }

@@ -25,7 +25,13 @@ namespace MMI
         FIRMWARE_MOTOR = 0x15,
         FIRMWARE_ACCU = 0x16,
         FIRMWARE_MMI = 0x17,
+        MMI_PICTURE = 0x19,
+        MMI_RING_BUFFER = 0x1A,
+        ACCU_APPLICATION_FILE = 0x20,
+        ACCU_CONFIG_FILE = 0x21,
+        ACCU_PARAMETER_FILE = 0x22,
         ACCU_DFI_FILE = 0x23,
+        MMI_HEX_CONTINUOS = 0x24,
     }
 
     public enum FirmwareFlagIds
