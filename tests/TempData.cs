@@ -25,7 +25,10 @@ namespace Tests
 
         public void Dispose()
         {
-            Directory.Delete(Home, true);
+            if (Directory.Exists(Home))
+            {
+                Directory.Delete(Home, true);
+            }
         }
     }
 }

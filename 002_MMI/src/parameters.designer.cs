@@ -5,11 +5,11 @@ namespace MMI {
             int locationOfParameterInPacket = 0;
 
             locationOfParameterInPacket = 0;
-            positionOfValueInElement[(int)BtParameter.WHEEL_CIRCUMFERENCE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.WHEEL_CIRCUMFERENCE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.KODIERUNG_RADUMFANG] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.KODIERUNG_RADUMFANG] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.CONFIGURATION,
+                    ParameterIds.MOTOR_SETTINGS,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, false, false, false),
                     ParameterValue.Visibility(false, false, true, true, true),
@@ -23,11 +23,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_ENCODING] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_ENCODING] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.MOTOR_KODIERUNG] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.MOTOR_KODIERUNG] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.CONFIGURATION,
+                    ParameterIds.MOTOR_SETTINGS,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -40,14 +40,14 @@ namespace MMI {
                     parameterResources.GetString("motorEncoding.Text", englishCulture)
                     )
                 );
-            sizeOfParameterSet[(int)SubPacketIdentifiers.CONFIGURATION] = locationOfParameterInPacket;
+            sizeOfParameterSet[(int)ParameterIds.MOTOR_SETTINGS] = locationOfParameterInPacket;
 
             locationOfParameterInPacket = 0;
-            positionOfValueInElement[(int)BtParameter.GENERATOR_POWER] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.GENERATOR_POWER] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.GENERATORSTROM_MOTORSTROM] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.GENERATORSTROM_MOTORSTROM] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -61,11 +61,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.ROTATIONAL_SPEED] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.ROTATIONAL_SPEED] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.DREHZAHL_IST_WERT] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.DREHZAHL_IST_WERT] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -79,11 +79,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.TORQUES] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.TORQUES] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.DREHMOMENT_KASSETTE] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.DREHMOMENT_KASSETTE] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -97,11 +97,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.PEDAL_FREQUENCY] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.PEDAL_FREQUENCY] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.TRITTFREQUENZ] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.TRITTFREQUENZ] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -115,11 +115,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.SUPPORT_LEVEL_VALUE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.SUPPORT_LEVEL_VALUE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.IST_UNTERSTUETZUNGSGRAD] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.IST_UNTERSTUETZUNGSGRAD] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -133,11 +133,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.SPEED_VALUE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.SPEED_VALUE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.GESCHWINDIGKEIT] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.GESCHWINDIGKEIT] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -151,11 +151,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.TOTAL_DISTANCE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.TOTAL_DISTANCE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.GESAMTKILOMETER] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.GESAMTKILOMETER] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, true, true, true),
@@ -169,11 +169,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.DAILY_DISTANCE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.DAILY_DISTANCE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.TAGESKILOMETER] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.TAGESKILOMETER] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -187,11 +187,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_TEMPERATURE_VALUE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_TEMPERATURE_VALUE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.TEMPERATUR_MOTOR] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.TEMPERATUR_MOTOR] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -205,11 +205,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_ELECTRONICS_TEMPERATURE_VALUE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_ELECTRONICS_TEMPERATURE_VALUE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.TEMPERATUR_MOTOR_ELEKTRONIK] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.TEMPERATUR_MOTOR_ELEKTRONIK] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.TRIP_DATA,
+                    ParameterIds.MOTOR_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -222,15 +222,15 @@ namespace MMI {
                     parameterResources.GetString("motorElectronicsTemperatureValue.Text", englishCulture)
                     )
                 );
-            sizeOfParameterSet[(int)SubPacketIdentifiers.TRIP_DATA] = locationOfParameterInPacket;
+            sizeOfParameterSet[(int)ParameterIds.MOTOR_INFORMATION] = locationOfParameterInPacket;
 
             locationOfParameterInPacket = 0;
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_BATTERY_POWER] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_BATTERY_POWER] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.MOTOR_BATTERIESTROM] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.MOTOR_BATTERIESTROM] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.BATTERY_STATUS,
+                    ParameterIds.MOTOR_BATTERY_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -244,11 +244,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_BATTERY_VOLTAGE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_BATTERY_VOLTAGE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.MOTOR_BATTERIESPANNUNG] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.MOTOR_BATTERIESPANNUNG] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.BATTERY_STATUS,
+                    ParameterIds.MOTOR_BATTERY_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -261,15 +261,15 @@ namespace MMI {
                     parameterResources.GetString("motorBatteryVoltage.Text", englishCulture)
                     )
                 );
-            sizeOfParameterSet[(int)SubPacketIdentifiers.BATTERY_STATUS] = locationOfParameterInPacket;
+            sizeOfParameterSet[(int)ParameterIds.MOTOR_BATTERY_INFORMATION] = locationOfParameterInPacket;
 
             locationOfParameterInPacket = 0;
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_1] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_1] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_01] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_01] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -283,11 +283,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_2] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_2] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_02] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_02] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -301,11 +301,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_3] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_3] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_03] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_03] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -319,11 +319,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_4] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_4] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_04] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_04] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -337,11 +337,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_5] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_5] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_05] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_05] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -355,11 +355,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_6] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_6] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_06] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_06] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -373,11 +373,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_7] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_7] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_07] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_07] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -391,11 +391,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_8] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_8] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_08] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_08] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -409,11 +409,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_9] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_9] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_09] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_09] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -427,11 +427,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SERIAL_NUMBER_10] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SERIAL_NUMBER_10] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_10] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_10] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -445,11 +445,29 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_SOFTWARE_VERSION] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_SOFTWARE_VERSION] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_11] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ANTRIEB_11] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
+                    locationOfParameterInPacket++,
+                    ParameterValue.IsReadOnly(true, true, true, true, true),
+                    ParameterValue.Visibility(false, false, false, true, true),
+                    typeof(byte),
+                    0x30, 0x39, 1, 0x30, x => x + 0x30, x => x - 0x30,
+                    parameterResources.GetString("motorSerialNumber.Text"),
+                    parameterResources.GetString("motorSerialNumber.Unit"),
+                    parameterResources.GetString("motorSerialNumber.Help"),
+                    parameterResources.GetString("motorSerialNumber.Warning"),
+                    parameterResources.GetString("motorSerialNumber.Text", englishCulture)
+                    )
+                );
+
+            positionOfValueInElement[(int)ParameterValueElements.SOFTWAREVERSION_ANTRIEB] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.SOFTWAREVERSION_ANTRIEB] = dictCounter;
+            allParameters.Add(dictCounter++,
+                new ParameterValue(
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -463,11 +481,11 @@ namespace MMI {
                     )
                 );
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_HARDWARE_VERSION] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_HARDWARE_VERSION] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.HARDWAREVERSION_ANTRIEB] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.HARDWAREVERSION_ANTRIEB] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.IDENTIFICATION,
+                    ParameterIds.MOTOR_VERSION_INFORMATION,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, true, true),
@@ -481,15 +499,15 @@ namespace MMI {
                     )
                 );
 
-            sizeOfParameterSet[(int)SubPacketIdentifiers.IDENTIFICATION] = locationOfParameterInPacket;
+            sizeOfParameterSet[(int)ParameterIds.MOTOR_VERSION_INFORMATION] = locationOfParameterInPacket;
 
             locationOfParameterInPacket = 0;
 
-            positionOfValueInElement[(int)BtParameter.MOTOR_CLIENT_STATE] = locationOfParameterInPacket;
-            positionOfValueInDictionary[(int)BtParameter.MOTOR_CLIENT_STATE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.CLIENTSTATUS_MOTOR] = locationOfParameterInPacket;
+            positionOfValueInDictionary[(int)ParameterValueElements.CLIENTSTATUS_MOTOR] = dictCounter;
             allParameters.Add(dictCounter++,
                 new ParameterValue(
-                    (ParameterIds)SubPacketIdentifiers.OPERATION_STATUS,
+                    ParameterIds.MOTOR_CLIENT_STATE,
                     locationOfParameterInPacket++,
                     ParameterValue.IsReadOnly(true, true, true, true, true),
                     ParameterValue.Visibility(false, false, false, false, true),
@@ -503,7 +521,7 @@ namespace MMI {
                     )
                 );
 
-            sizeOfParameterSet[(int)SubPacketIdentifiers.OPERATION_STATUS] = locationOfParameterInPacket;
+            sizeOfParameterSet[(int)ParameterIds.MOTOR_CLIENT_STATE] = locationOfParameterInPacket;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace MMI
             //Klassifizierung der aktuellen Position
             positionOfValueInDictionary[0] = dictCounter;
             allParameters.Add(dictCounter++, new
-                ParameterValue(ParameterIds.OemId, pos++, //Content Nachricht & Byte-Position innerhalb der Nachricht
+                ParameterValue(ParameterIds.OEMID, pos++, //Content Nachricht & Byte-Position innerhalb der Nachricht
                     ParameterValue.IsReadOnly(true, true, true, true, false),
                     ParameterValue.Visibility(false, false, false, false, true),//wird nur in ReadMode angezeigt
                     typeof(uint), 0, 16777215, 1, 0, (x) => { return x; }, (x) => { return x; },//DataType & datarange & resolution & defaultvalue & conversion functions
@@ -30,7 +30,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[1] = pos;
             positionOfValueInDictionary[1] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 152, 0.5, 8, (x) => { return x * 2; }, (x) => { return x != 0 ? x / 2 : 1; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 152, 0.5, 8, (x) => { return x * 2; }, (x) => { return x != 0 ? x / 2 : 1; },
                 parameterResources.GetString("speedPushHelpForward.Text"),
                 parameterResources.GetString("speedPushHelpForward.Unit"),
                 parameterResources.GetString("speedPushHelpForward.Help"),
@@ -38,7 +38,7 @@ namespace MMI
                 parameterResources.GetString("speedPushHelpForward.Text", englishCulture)));
             positionOfValueInElement[2] = pos;
             positionOfValueInDictionary[2] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(sbyte), -72, 0, 0.5, -2, (x) => { return x * 2; }, (x) => { return x != 0 ? x / 2 : -1; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(sbyte), -72, 0, 0.5, -2, (x) => { return x * 2; }, (x) => { return x != 0 ? x / 2 : -1; },
                 parameterResources.GetString("speedPushHelpBackward.Text"),
                 parameterResources.GetString("speedPushHelpBackward.Unit"),
                 parameterResources.GetString("speedPushHelpBackward.Help"),
@@ -46,7 +46,7 @@ namespace MMI
                 parameterResources.GetString("speedPushHelpBackward.Text", englishCulture)));
             positionOfValueInElement[3] = pos;
             positionOfValueInDictionary[3] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(sbyte), -3, 5, 1, 3, (x) => { return x; }, (x) => { return x < 0 ? 0 : x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(sbyte), -3, 5, 1, 3, (x) => { return x; }, (x) => { return x < 0 ? 0 : x; },
                 parameterResources.GetString("defaultSupportLevel.Text"),
                 parameterResources.GetString("defaultSupportLevel.Unit"),
                 parameterResources.GetString("defaultSupportLevel.Help"),
@@ -54,7 +54,7 @@ namespace MMI
                 parameterResources.GetString("defaultSupportLevel.Text", englishCulture)));
             positionOfValueInElement[4] = pos;
             positionOfValueInDictionary[4] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 11, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 11, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
                 parameterResources.GetString("supportLevel1.Text"),
                 parameterResources.GetString("supportLevel1.Unit"),
                 parameterResources.GetString("supportLevel1.Help"),
@@ -62,7 +62,7 @@ namespace MMI
                 parameterResources.GetString("supportLevel1.Text", englishCulture)));
             positionOfValueInElement[5] = pos;
             positionOfValueInDictionary[5] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 71, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 71, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
                 parameterResources.GetString("supportLevel2.Text"),
                 parameterResources.GetString("supportLevel2.Unit"),
                 parameterResources.GetString("supportLevel2.Help"),
@@ -70,7 +70,7 @@ namespace MMI
                 parameterResources.GetString("supportLevel2.Text", englishCulture)));
             positionOfValueInElement[6] = pos;
             positionOfValueInDictionary[6] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 131, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 131, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
                 parameterResources.GetString("supportLevel3.Text"),
                 parameterResources.GetString("supportLevel3.Unit"),
                 parameterResources.GetString("supportLevel3.Help"),
@@ -78,7 +78,7 @@ namespace MMI
                 parameterResources.GetString("supportLevel3.Text", englishCulture)));
             positionOfValueInElement[7] = pos;
             positionOfValueInDictionary[7] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 191, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 191, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
                 parameterResources.GetString("supportLevel4.Text"),
                 parameterResources.GetString("supportLevel4.Unit"),
                 parameterResources.GetString("supportLevel4.Help"),
@@ -86,7 +86,7 @@ namespace MMI
                 parameterResources.GetString("supportLevel4.Text", englishCulture)));
             positionOfValueInElement[8] = pos;
             positionOfValueInDictionary[8] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 251, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 251, 10, 251, (x) => { return x < 50 ? 0 : x - 49; }, (x) => { return x != 0 ? x + 49 : 50; }, //%
                 parameterResources.GetString("supportLevel5.Text"),
                 parameterResources.GetString("supportLevel5.Unit"),
                 parameterResources.GetString("supportLevel5.Help"),
@@ -94,7 +94,7 @@ namespace MMI
                 parameterResources.GetString("supportLevel5.Text", englishCulture)));
             positionOfValueInElement[9] = pos;
             positionOfValueInDictionary[9] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 100, 10, 50, (x) => { return x; }, (x) => { return x; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 100, 10, 50, (x) => { return x; }, (x) => { return x; }, //%
                 parameterResources.GetString("recuperationLevel1.Text"),
                 parameterResources.GetString("recuperationLevel1.Unit"),
                 parameterResources.GetString("recuperationLevel1.Help"),
@@ -102,7 +102,7 @@ namespace MMI
                 parameterResources.GetString("recuperationLevel1.Text", englishCulture)));
             positionOfValueInElement[10] = pos;
             positionOfValueInDictionary[10] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 100, 10, 100, (x) => { return x; }, (x) => { return x; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 100, 10, 100, (x) => { return x; }, (x) => { return x; }, //%
                 parameterResources.GetString("recuperationLevel2.Text"),
                 parameterResources.GetString("recuperationLevel2.Unit"),
                 parameterResources.GetString("recuperationLevel2.Help"),
@@ -110,7 +110,7 @@ namespace MMI
                 parameterResources.GetString("recuperationLevel2.Text", englishCulture)));
             positionOfValueInElement[11] = pos;
             positionOfValueInDictionary[11] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, true, false), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 100, 10, 100, (x) => { return x; }, (x) => { return x; }, //%
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, true, false), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 100, 10, 100, (x) => { return x; }, (x) => { return x; }, //%
                 parameterResources.GetString("recuperationLevel3.Text"),
                 parameterResources.GetString("recuperationLevel3.Unit"),
                 parameterResources.GetString("recuperationLevel3.Help"),
@@ -118,7 +118,7 @@ namespace MMI
                 parameterResources.GetString("recuperationLevel3.Text", englishCulture)));
             positionOfValueInElement[12] = pos;
             positionOfValueInDictionary[12] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 10, 163, 1, 20, (x) => { return x > 156 ? 156 : x; }, (x) => { return x > 156 ? 156 : x; }, //% :time
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 10, 163, 1, 20, (x) => { return x > 156 ? 156 : x; }, (x) => { return x > 156 ? 156 : x; }, //% :time
                 parameterResources.GetString("downhillDrivingAssistant.Text"),
                 parameterResources.GetString("downhillDrivingAssistant.Unit"),
                 parameterResources.GetString("downhillDrivingAssistant.Help"),
@@ -126,7 +126,7 @@ namespace MMI
                 parameterResources.GetString("downhillDrivingAssistant.Text", englishCulture)));
             positionOfValueInElement[13] = pos;
             positionOfValueInDictionary[13] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 4, 1, 4, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 4, 1, 4, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("accelerationRamp.Text"),
                 parameterResources.GetString("accelerationRamp.Unit"),
                 parameterResources.GetString("accelerationRamp.Help"),
@@ -134,7 +134,7 @@ namespace MMI
                 parameterResources.GetString("accelerationRamp.Text", englishCulture)));
             positionOfValueInElement[14] = pos;
             positionOfValueInDictionary[14] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 30, 80, 0.5, 80, (x) => { return x * 2; }, (x) => { return x / 2; }, //Nm
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 30, 80, 0.5, 80, (x) => { return x * 2; }, (x) => { return x / 2; }, //Nm
                 parameterResources.GetString("maxTorques.Text"),
                 parameterResources.GetString("maxTorques.Unit"),
                 parameterResources.GetString("maxTorques.Help"),
@@ -142,7 +142,7 @@ namespace MMI
                 parameterResources.GetString("maxTorques.Text", englishCulture)));
             positionOfValueInElement[15] = pos;
             positionOfValueInDictionary[15] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 12, 70, 0.5, 50, (x) => { return x > 32 ? 64 : x * 2; }, (x) => { return x > 64 ? 32 : x / 2; },//km/h
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 12, 70, 0.5, 50, (x) => { return x > 32 ? 64 : x * 2; }, (x) => { return x > 64 ? 32 : x / 2; },//km/h
                 parameterResources.GetString("maxAssistanceSpeed.Text"),
                 parameterResources.GetString("maxAssistanceSpeed.Unit"),
                 parameterResources.GetString("maxAssistanceSpeed.Help"),
@@ -150,7 +150,7 @@ namespace MMI
                 parameterResources.GetString("maxAssistanceSpeed.Text", englishCulture)));
             positionOfValueInElement[16] = pos;
             positionOfValueInDictionary[16] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SpeedPushHelpForward, pos++, ParameterValue.IsReadOnly(true, true, true, true, false), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 20, 64, 0.5, 60, (x) => { return x * 2; }, (x) => { return x / 2; },//A
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DRIVE_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, true, true, false), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 20, 64, 0.5, 60, (x) => { return x * 2; }, (x) => { return x / 2; },//A
                 parameterResources.GetString("maxBatteryCurrent.Text"),
                 parameterResources.GetString("maxBatteryCurrent.Unit"),
                 parameterResources.GetString("maxBatteryCurrent.Help"),
@@ -163,7 +163,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[17] = pos;
             positionOfValueInDictionary[17] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiDefaultSetting, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 255, 1, 225, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_DEFAULT_SETTINGS, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 255, 1, 225, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("mmiDefaultSetting.Text"),
                 parameterResources.GetString("mmiDefaultSetting.Unit"),
                 parameterResources.GetString("mmiDefaultSetting.Help"),
@@ -176,7 +176,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[18] = pos;
             positionOfValueInDictionary[18] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiControlInformation, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.CONTROL_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("mmiControlInformation.Text"),
                 parameterResources.GetString("mmiControlInformation.Unit"),
                 parameterResources.GetString("mmiControlInformation.Help"),
@@ -184,7 +184,7 @@ namespace MMI
                 parameterResources.GetString("mmiControlInformation.Text", englishCulture)));
             positionOfValueInElement[19] = pos;
             positionOfValueInDictionary[19] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiControlInformation, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.CONTROL_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("driveControlInformation.Text"),
                 parameterResources.GetString("driveControlInformation.Unit"),
                 parameterResources.GetString("driveControlInformation.Help"),
@@ -192,7 +192,7 @@ namespace MMI
                 parameterResources.GetString("driveControlInformation.Text", englishCulture)));
             positionOfValueInElement[20] = pos;
             positionOfValueInDictionary[20] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiControlInformation, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.CONTROL_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("accuControlInformation.Text"),
                 parameterResources.GetString("accuControlInformation.Unit"),
                 parameterResources.GetString("accuControlInformation.Help"),
@@ -206,7 +206,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[21] = pos;
             positionOfValueInDictionary[21] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.NextServiceDistance, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(ushort), 0, 65535, 1, 65535, (x) => { return x; }, (x) => { return x; },//km
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SERVICE_INTERVAL, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(ushort), 0, 65535, 1, 65535, (x) => { return x; }, (x) => { return x; },//km
                 parameterResources.GetString("nextServiceDistance.Text"),
                 parameterResources.GetString("nextServiceDistance.Unit"),
                 parameterResources.GetString("nextServiceDistance.Help"),
@@ -214,7 +214,7 @@ namespace MMI
                 parameterResources.GetString("nextServiceDistance.Text", englishCulture)));
             positionOfValueInElement[22] = pos;
             positionOfValueInDictionary[22] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.NextServiceDistance, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(ushort), 2000, 2100, 1, 2020, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SERVICE_INTERVAL, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(ushort), 2000, 2100, 1, 2020, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("nextServiceDateYear.Text"),
                 parameterResources.GetString("nextServiceDateYear.Unit"),
                 parameterResources.GetString("nextServiceDateYear.Help"),
@@ -222,7 +222,7 @@ namespace MMI
                 parameterResources.GetString("nextServiceDateYear.Text", englishCulture)));
             positionOfValueInElement[23] = pos;
             positionOfValueInDictionary[23] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.NextServiceDistance, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 12, 1, 12, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SERVICE_INTERVAL, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 12, 1, 12, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("nextServiceDateMonth.Text"),
                 parameterResources.GetString("nextServiceDateMonth.Unit"),
                 parameterResources.GetString("nextServiceDateMonth.Help"),
@@ -230,7 +230,7 @@ namespace MMI
                 parameterResources.GetString("nextServiceDateMonth.Text", englishCulture)));
             positionOfValueInElement[24] = pos;
             positionOfValueInDictionary[24] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.NextServiceDistance, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 31, 1, 31, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.SERVICE_INTERVAL, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 31, 1, 31, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("nextServiceDateDay.Text"),
                 parameterResources.GetString("nextServiceDateDay.Unit"),
                 parameterResources.GetString("nextServiceDateDay.Help"),
@@ -243,7 +243,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[25] = pos;
             positionOfValueInDictionary[25] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.AverageSpeed, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(short), -120, 2000, 0.1, 0, (x) => { return x * 10; }, (x) => { return x / 10; },//km/h
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.CUMULATIVE_SPEED_AND_TIME, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(short), -120, 2000, 0.1, 0, (x) => { return x * 10; }, (x) => { return x / 10; },//km/h
                 parameterResources.GetString("averageSpeed.Text"),
                 parameterResources.GetString("averageSpeed.Unit"),
                 parameterResources.GetString("averageSpeed.Help"),
@@ -251,7 +251,7 @@ namespace MMI
                 parameterResources.GetString("averageSpeed.Text", englishCulture)));
             positionOfValueInElement[26] = pos;
             positionOfValueInDictionary[26] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.AverageSpeed, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 100, 1, 0, (x) => { return x; }, (x) => { return x; },//km/h
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.CUMULATIVE_SPEED_AND_TIME, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 100, 1, 0, (x) => { return x; }, (x) => { return x; },//km/h
                 parameterResources.GetString("maxSpeed.Text"),
                 parameterResources.GetString("maxSpeed.Unit"),
                 parameterResources.GetString("maxSpeed.Help"),
@@ -259,7 +259,7 @@ namespace MMI
                 parameterResources.GetString("maxSpeed.Text", englishCulture)));
             positionOfValueInElement[27] = pos;
             positionOfValueInDictionary[27] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.AverageSpeed, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(uint), 0, 4294967295, 1, 0, (x) => { return x; }, (x) => { return x; },//s
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.CUMULATIVE_SPEED_AND_TIME, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(uint), 0, 4294967295, 1, 0, (x) => { return x; }, (x) => { return x; },//s
                 parameterResources.GetString("dayTravelTime.Text"),
                 parameterResources.GetString("dayTravelTime.Unit"),
                 parameterResources.GetString("dayTravelTime.Help"),
@@ -267,7 +267,7 @@ namespace MMI
                 parameterResources.GetString("dayTravelTime.Text", englishCulture)));
             positionOfValueInElement[28] = pos;
             positionOfValueInDictionary[28] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.AverageSpeed, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(uint), 0, 4294967295, 1, 0, (x) => { return x; }, (x) => { return x; },//s
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.CUMULATIVE_SPEED_AND_TIME, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(uint), 0, 4294967295, 1, 0, (x) => { return x; }, (x) => { return x; },//s
                 parameterResources.GetString("totalTravelTime.Text"),
                 parameterResources.GetString("totalTravelTime.Unit"),
                 parameterResources.GetString("totalTravelTime.Help"),
@@ -280,7 +280,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[29] = pos;
             positionOfValueInDictionary[29] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ActualLightSensorValue, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(ushort), 0, 1000, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACTUAL_LIGHT_SENSOR_VALUE, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(ushort), 0, 1000, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("actualLightSensorValue.Text"),
                 parameterResources.GetString("actualLightSensorValue.Unit"),
                 parameterResources.GetString("actualLightSensorValue.Help"),
@@ -293,7 +293,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[30] = pos;
             positionOfValueInDictionary[30] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ButtonStateValue, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BUTTONS_STATE, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("buttonStateValue.Text"),
                 parameterResources.GetString("buttonStateValue.Unit"),
                 parameterResources.GetString("buttonStateValue.Help"),
@@ -304,7 +304,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[31] = pos;
             positionOfValueInDictionary[31] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 100, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 100, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep1.Text"),
                 parameterResources.GetString("lightSensorStep1.Unit"),
                 parameterResources.GetString("lightSensorStep1.Help"),
@@ -312,7 +312,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep1.Text", englishCulture)));
             positionOfValueInElement[32] = pos;
             positionOfValueInDictionary[32] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 200, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 200, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep2.Text"),
                 parameterResources.GetString("lightSensorStep2.Unit"),
                 parameterResources.GetString("lightSensorStep2.Help"),
@@ -320,7 +320,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep2.Text", englishCulture)));
             positionOfValueInElement[33] = pos;
             positionOfValueInDictionary[33] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 300, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 300, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep3.Text"),
                 parameterResources.GetString("lightSensorStep3.Unit"),
                 parameterResources.GetString("lightSensorStep3.Help"),
@@ -328,7 +328,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep3.Text", englishCulture)));
             positionOfValueInElement[34] = pos;
             positionOfValueInDictionary[34] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 400, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 400, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep4.Text"),
                 parameterResources.GetString("lightSensorStep4.Unit"),
                 parameterResources.GetString("lightSensorStep4.Help"),
@@ -336,7 +336,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep4.Text", englishCulture)));
             positionOfValueInElement[35] = pos;
             positionOfValueInDictionary[35] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 500, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 500, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep5.Text"),
                 parameterResources.GetString("lightSensorStep5.Unit"),
                 parameterResources.GetString("lightSensorStep5.Help"),
@@ -344,7 +344,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep5.Text", englishCulture)));
             positionOfValueInElement[36] = pos;
             positionOfValueInDictionary[36] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 600, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 600, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep6.Text"),
                 parameterResources.GetString("lightSensorStep6.Unit"),
                 parameterResources.GetString("lightSensorStep6.Help"),
@@ -352,7 +352,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep6.Text", englishCulture)));
             positionOfValueInElement[37] = pos;
             positionOfValueInDictionary[37] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 700, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 700, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep7.Text"),
                 parameterResources.GetString("lightSensorStep7.Unit"),
                 parameterResources.GetString("lightSensorStep7.Help"),
@@ -360,7 +360,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep7.Text", englishCulture)));
             positionOfValueInElement[38] = pos;
             positionOfValueInDictionary[38] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 800, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 800, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep8.Text"),
                 parameterResources.GetString("lightSensorStep8.Unit"),
                 parameterResources.GetString("lightSensorStep8.Help"),
@@ -368,7 +368,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep8.Text", englishCulture)));
             positionOfValueInElement[39] = pos;
             positionOfValueInDictionary[39] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 900, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 900, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep9.Text"),
                 parameterResources.GetString("lightSensorStep9.Unit"),
                 parameterResources.GetString("lightSensorStep9.Help"),
@@ -376,7 +376,7 @@ namespace MMI
                 parameterResources.GetString("lightSensorStep9.Text", englishCulture)));
             positionOfValueInElement[40] = pos;
             positionOfValueInDictionary[40] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LightSensorStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 1000, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.LIGHT_SENSOR_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 1, 1000, 1, 1000, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("lightSensorStep10.Text"),
                 parameterResources.GetString("lightSensorStep10.Unit"),
                 parameterResources.GetString("lightSensorStep10.Help"),
@@ -388,7 +388,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[41] = pos;
             positionOfValueInDictionary[41] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 10, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 10, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep1.Text"),
                 parameterResources.GetString("brightnessLevelStep1.Unit"),
                 parameterResources.GetString("brightnessLevelStep1.Help"),
@@ -396,7 +396,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep1.Text", englishCulture)));
             positionOfValueInElement[42] = pos;
             positionOfValueInDictionary[42] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 20, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 20, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep2.Text"),
                 parameterResources.GetString("brightnessLevelStep2.Unit"),
                 parameterResources.GetString("brightnessLevelStep2.Help"),
@@ -404,7 +404,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep2.Text", englishCulture)));
             positionOfValueInElement[43] = pos;
             positionOfValueInDictionary[43] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 30, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 30, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep3.Text"),
                 parameterResources.GetString("brightnessLevelStep3.Unit"),
                 parameterResources.GetString("brightnessLevelStep3.Help"),
@@ -412,7 +412,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep3.Text", englishCulture)));
             positionOfValueInElement[44] = pos;
             positionOfValueInDictionary[44] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 40, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 40, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep4.Text"),
                 parameterResources.GetString("brightnessLevelStep4.Unit"),
                 parameterResources.GetString("brightnessLevelStep4.Help"),
@@ -420,7 +420,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep4.Text", englishCulture)));
             positionOfValueInElement[45] = pos;
             positionOfValueInDictionary[45] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 50, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 50, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep5.Text"),
                 parameterResources.GetString("brightnessLevelStep5.Unit"),
                 parameterResources.GetString("brightnessLevelStep5.Help"),
@@ -428,7 +428,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep5.Text", englishCulture)));
             positionOfValueInElement[46] = pos;
             positionOfValueInDictionary[46] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 60, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 60, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep6.Text"),
                 parameterResources.GetString("brightnessLevelStep6.Unit"),
                 parameterResources.GetString("brightnessLevelStep6.Help"),
@@ -436,7 +436,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep6.Text", englishCulture)));
             positionOfValueInElement[47] = pos;
             positionOfValueInDictionary[47] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 70, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 70, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep7.Text"),
                 parameterResources.GetString("brightnessLevelStep7.Unit"),
                 parameterResources.GetString("brightnessLevelStep7.Help"),
@@ -444,7 +444,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep7.Text", englishCulture)));
             positionOfValueInElement[48] = pos;
             positionOfValueInDictionary[48] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 80, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 80, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep8.Text"),
                 parameterResources.GetString("brightnessLevelStep8.Unit"),
                 parameterResources.GetString("brightnessLevelStep8.Help"),
@@ -452,7 +452,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep8.Text", englishCulture)));
             positionOfValueInElement[49] = pos;
             positionOfValueInDictionary[49] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 90, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 90, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep9.Text"),
                 parameterResources.GetString("brightnessLevelStep9.Unit"),
                 parameterResources.GetString("brightnessLevelStep9.Help"),
@@ -460,7 +460,7 @@ namespace MMI
                 parameterResources.GetString("brightnessLevelStep9.Text", englishCulture)));
             positionOfValueInElement[50] = pos;
             positionOfValueInDictionary[50] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BrightnessLevelStep1, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 100, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS, pos++, ParameterValue.IsReadOnly(true, true, true, false, false), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 100, 1, 100, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("brightnessLevelStep10.Text"),
                 parameterResources.GetString("brightnessLevelStep10.Unit"),
                 parameterResources.GetString("brightnessLevelStep10.Help"),
@@ -472,7 +472,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[51] = pos;
             positionOfValueInDictionary[51] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DateYear, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(ushort), 2012, 2100, 1, 2012, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DATE_TIME, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(ushort), 2012, 2100, 1, 2012, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("dateYear.Text"),
                 parameterResources.GetString("dateYear.Unit"),
                 parameterResources.GetString("dateYear.Help"),
@@ -480,7 +480,7 @@ namespace MMI
                 parameterResources.GetString("dateYear.Text", englishCulture)));
             positionOfValueInElement[52] = pos;
             positionOfValueInDictionary[52] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DateYear, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 12, 1, 1, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DATE_TIME, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 12, 1, 1, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("dateMonth.Text"),
                 parameterResources.GetString("dateMonth.Unit"),
                 parameterResources.GetString("dateMonth.Help"),
@@ -488,7 +488,7 @@ namespace MMI
                 parameterResources.GetString("dateMonth.Text", englishCulture)));
             positionOfValueInElement[53] = pos;
             positionOfValueInDictionary[53] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DateYear, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 31, 1, 1, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DATE_TIME, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 1, 31, 1, 1, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("dataDay.Text"),
                 parameterResources.GetString("dataDay.Unit"),
                 parameterResources.GetString("dataDay.Help"),
@@ -496,7 +496,7 @@ namespace MMI
                 parameterResources.GetString("dataDay.Text", englishCulture)));
             positionOfValueInElement[54] = pos;
             positionOfValueInDictionary[54] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DateYear, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 23, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DATE_TIME, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 23, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("timeHour.Text"),
                 parameterResources.GetString("timeHour.Unit"),
                 parameterResources.GetString("timeHour.Help"),
@@ -504,7 +504,7 @@ namespace MMI
                 parameterResources.GetString("timeHour.Text", englishCulture)));
             positionOfValueInElement[55] = pos;
             positionOfValueInDictionary[55] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DateYear, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 59, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.DATE_TIME, pos++, ParameterValue.IsReadOnly(true, true, false, false, false), ParameterValue.Visibility(false, false, true, true, true), typeof(byte), 0, 59, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("timeMinutes.Text"),
                 parameterResources.GetString("timeMinutes.Unit"),
                 parameterResources.GetString("timeMinutes.Help"),
@@ -516,7 +516,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[56] = pos;
             positionOfValueInDictionary[56] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("mmiSoftwareVersionA.Text"),
                 parameterResources.GetString("mmiSoftwareVersionA.Unit"),
                 parameterResources.GetString("mmiSoftwareVersionA.Help"),
@@ -524,7 +524,7 @@ namespace MMI
                 parameterResources.GetString("mmiSoftwareVersionA.Text", englishCulture)));
             positionOfValueInElement[57] = pos;
             positionOfValueInDictionary[57] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("mmiSoftwareVersionB.Text"),
                 parameterResources.GetString("mmiSoftwareVersionB.Unit"),
                 parameterResources.GetString("mmiSoftwareVersionB.Help"),
@@ -532,7 +532,7 @@ namespace MMI
                 parameterResources.GetString("mmiSoftwareVersionB.Text", englishCulture)));
             positionOfValueInElement[58] = pos;
             positionOfValueInDictionary[58] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("mmiSoftwareVersionC.Text"),
                 parameterResources.GetString("mmiSoftwareVersionC.Unit"),
                 parameterResources.GetString("mmiSoftwareVersionC.Help"),
@@ -540,7 +540,7 @@ namespace MMI
                 parameterResources.GetString("mmiSoftwareVersionC.Text", englishCulture)));
             positionOfValueInElement[59] = pos;
             positionOfValueInDictionary[59] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 9, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("mmiSoftwareVersionD.Text"),
                 parameterResources.GetString("mmiSoftwareVersionD.Unit"),
                 parameterResources.GetString("mmiSoftwareVersionD.Help"),
@@ -548,7 +548,7 @@ namespace MMI
                 parameterResources.GetString("mmiSoftwareVersionD.Text", englishCulture)));
             positionOfValueInElement[60] = pos;
             positionOfValueInDictionary[60] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 2012, 2100, 1, 2012, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(ushort), 2012, 2100, 1, 2012, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("updateDateYear.Text"),
                 parameterResources.GetString("updateDateYear.Unit"),
                 parameterResources.GetString("updateDateYear.Help"),
@@ -556,7 +556,7 @@ namespace MMI
                 parameterResources.GetString("updateDateYear.Text", englishCulture)));
             positionOfValueInElement[61] = pos;
             positionOfValueInDictionary[61] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 12, 1, 1, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 12, 1, 1, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("updateDateMonth.Text"),
                 parameterResources.GetString("updateDateMonth.Unit"),
                 parameterResources.GetString("updateDateMonth.Help"),
@@ -564,7 +564,7 @@ namespace MMI
                 parameterResources.GetString("updateDateMonth.Text", englishCulture)));
             positionOfValueInElement[62] = pos;
             positionOfValueInDictionary[62] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 31, 1, 1, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 1, 31, 1, 1, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("updateDataDay.Text"),
                 parameterResources.GetString("updateDataDay.Unit"),
                 parameterResources.GetString("updateDataDay.Help"),
@@ -572,7 +572,7 @@ namespace MMI
                 parameterResources.GetString("updateDataDay.Text", englishCulture)));
             positionOfValueInElement[63] = pos;
             positionOfValueInDictionary[63] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MmiSoftwareVersionA, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.MMI_VERSION_INFORMATION, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
                 parameterResources.GetString("mmiHardwareVersion.Text"),
                 parameterResources.GetString("mmiHardwareVersion.Unit"),
                 parameterResources.GetString("mmiHardwareVersion.Help"),
@@ -584,7 +584,7 @@ namespace MMI
             pos = 0;
             positionOfValueInElement[64] = pos;
             positionOfValueInDictionary[64] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.RestRange, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.REST_OF_RANGE, pos++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(byte), 0, 255, 1, 0, (x) => { return x; }, (x) => { return x; },
                     parameterResources.GetString("restRange.Text"),
                     parameterResources.GetString("restRange.Unit"),
                     parameterResources.GetString("restRange.Help"),

@@ -1,9 +1,7 @@
 using System;
 using System.Globalization;
 using System.ComponentModel;
-using MMI.MMI_Software_Interface;
 using System.Text;
-using QWERT_SetupProgram;
 
 namespace MMI
 {
@@ -35,86 +33,86 @@ namespace MMI
             posCounter = startPos;
             #region ParameterSet19
 
-            positionOfValueInElement[(int)ParameterValueElements.ACCU_ANZAHL_LADETAKTE] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.ACCU_ANZAHL_LADETAKTE] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.LADE_ENTLADEZYKLEN] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.LADE_ENTLADEZYKLEN] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(UInt16),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(UInt16),
                  0, 3000, 1, 0,
                 x => x,
                 x => x,
                 parameterResources.GetString("accuChargeCycles.Text"),parameterResources.GetString("accuChargeCycles.Unit"),
                    parameterResources.GetString("accuChargeCycles.Help"),parameterResources.GetString("accuChargeCycles.Warning") ,parameterResources.GetString("accuChargeCycles.Text", englishCulture)));
-            positionOfValueInElement[(int)ParameterValueElements.ACCU_LADESTAND] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.ACCU_LADESTAND] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.RESTKAPAZITAET_SOC] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.RESTKAPAZITAET_SOC] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
                  0, 100, 1, 0,
                 x => x,
                 x => x,
                  parameterResources.GetString("accuSOC.Text"), parameterResources.GetString("accuSOC.Unit"),
                    parameterResources.GetString("accuSOC.Help"), parameterResources.GetString("accuSOC.Warning"), parameterResources.GetString("accuSOC.Text", englishCulture)));
 
-            positionOfValueInElement[(int)ParameterValueElements.ACCU_ZUSTAND] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.ACCU_ZUSTAND] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.STATE_OF_HEALTH] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.STATE_OF_HEALTH] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
                  0, 100, 1, 0,
                 x => x,
                 x => x,
                  parameterResources.GetString("accuSOH.Text"), parameterResources.GetString("accuSOH.Unit"),
                    parameterResources.GetString("accuSOH.Help"), parameterResources.GetString("accuSOH.Warning"), parameterResources.GetString("accuSOH.Text", englishCulture)));
 
-            positionOfValueInElement[(int)ParameterValueElements.ACCU_BATTERYPOWER] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.ACCU_BATTERYPOWER] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.BATTERIESTROM] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.BATTERIESTROM] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(short),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(short),
                 -4000, 4000, 0.01, 0,
                 x => x * 100,
                 x => x / 100,
                  parameterResources.GetString("batteryPower.Text"), parameterResources.GetString("batteryPower.Unit"),
                    parameterResources.GetString("batteryPower.Help"), parameterResources.GetString("batteryPower.Warning"), parameterResources.GetString("batteryPower.Text", englishCulture)));
 
-            positionOfValueInElement[(int)ParameterValueElements.ACCU_BATTERIEISTSPANNUNG] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.ACCU_BATTERIEISTSPANNUNG] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.BATTERIESPANNUNG_INTERN] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.BATTERIESPANNUNG_INTERN] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(UInt16),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(UInt16),
                  0, 5000, 0.01, 0,
                 x => x * 100,
                 x => x / 100,
                  parameterResources.GetString("batteryVoltageIntern.Text"), parameterResources.GetString("batteryVoltageIntern.Unit"),
                    parameterResources.GetString("batteryVoltageIntern.Help"), parameterResources.GetString("batteryVoltageIntern.Warning"), parameterResources.GetString("batteryVoltageIntern.Text", englishCulture)));
 
-            positionOfValueInElement[(int)ParameterValueElements.ACCU_BATTERIESOLLSPANNUNG] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.ACCU_BATTERIESOLLSPANNUNG] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.BATTERIESPANNUNG_EXTERN] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.BATTERIESPANNUNG_EXTERN] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(UInt16),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(UInt16),
                  0, 8000, 0.01, 0,
                 x => x * 100,
                 x => x / 100,
                 parameterResources.GetString("batteryVoltageExtern.Text"), parameterResources.GetString("batteryVoltageExtern.Unit"),
                    parameterResources.GetString("batteryVoltageExtern.Help"), parameterResources.GetString("batteryVoltageExtern.Warning"), parameterResources.GetString("batteryVoltageExtern.Text", englishCulture)));
 
-            positionOfValueInElement[(int)ParameterValueElements.MAXIMALE_RECUPERATIONSLEISTUNG] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.MAXIMALE_RECUPERATIONSLEISTUNG] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.REKUPERATIONSSTROM] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.REKUPERATIONSSTROM] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(Byte),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(Byte),
                  0, 255, 0.05, 0,
                 x => x / 0.05,
                 x => x * 0.05,
                  parameterResources.GetString("maxRecuperationPower.Text"), parameterResources.GetString("maxRecuperationPower.Unit"),
                    parameterResources.GetString("maxRecuperationPower.Help"), parameterResources.GetString("maxRecuperationPower.Warning"), parameterResources.GetString("maxRecuperationPower.Text", englishCulture)));
 
-            positionOfValueInElement[(int)ParameterValueElements.ACCU_TEMPERATUR] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.ACCU_TEMPERATUR] = dictCounter;
+            positionOfValueInElement[(int)ParameterValueElements.TEMPERATUR_ACCU] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.TEMPERATUR_ACCU] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(sbyte),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(sbyte),
                  -25, 125, 1, 0,
                 x => x,
                 x => x,
                  parameterResources.GetString("accuTempertureValue.Text"), parameterResources.GetString("accuTempertureValue.Unit"),
                    parameterResources.GetString("accuTempertureValue.Help"), parameterResources.GetString("accuTempertureValue.Warning"), parameterResources.GetString("accuTempertureValue.Text", englishCulture)));
 
-            sizeOfParameterSet[(int)ParameterIds.ACCUSTATE] = posCounter - startPos;
+            sizeOfParameterSet[(int)ParameterIds.ACCU_INFORMATION] = posCounter - startPos;
             #endregion
             #region ParameterSet20
             posCounter = startPos;
@@ -122,7 +120,7 @@ namespace MMI
             positionOfValueInElement[(int)ParameterValueElements.SERIENNUMMER_ACCU] = posCounter;
             positionOfValueInDictionary[(int)ParameterValueElements.SERIENNUMMER_ACCU] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUINFO, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true),ParameterValue.Visibility(false, false, false, true, true), typeof(UInt32),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_VERSION_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true),ParameterValue.Visibility(false, false, false, true, true), typeof(UInt32),
                 000000, 016777215, 1, 0,
                 x => x,
                 x => x,
@@ -131,7 +129,7 @@ namespace MMI
             positionOfValueInElement[(int)ParameterValueElements.SOFTWAREVERSION_ACCU] = posCounter;
             positionOfValueInDictionary[(int)ParameterValueElements.SOFTWAREVERSION_ACCU] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUINFO, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true),ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_VERSION_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true),ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
                  0, 255, 0.1, 0,
                 x => x * 10,
                 x => x / 10,
@@ -140,29 +138,29 @@ namespace MMI
             positionOfValueInElement[(int)ParameterValueElements.HARDWAREVERSION_ACCU] = posCounter;
             positionOfValueInDictionary[(int)ParameterValueElements.HARDWAREVERSION_ACCU] = dictCounter;
 
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUINFO, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_VERSION_INFORMATION, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, true, true), typeof(Byte),
                 0, 255, 1, 0,
                 x => x,
                 x => x,
                  parameterResources.GetString("accuHardwareVersion.Text"), parameterResources.GetString("accuHardwareVersion.Unit"),
                    parameterResources.GetString("accuHardwareVersion.Help"), parameterResources.GetString("accuHardwareVersion.Warning"), parameterResources.GetString("accuHardwareVersion.Text", englishCulture)));
-            sizeOfParameterSet[(int)ParameterIds.ACCUINFO] = posCounter - startPos;
+            sizeOfParameterSet[(int)ParameterIds.ACCU_VERSION_INFORMATION] = posCounter - startPos;
 
             #endregion
 
             #region ParameterSet21
             posCounter = startPos;
 
-            positionOfValueInElement[(int)ParameterValueElements.CLIENT_STATUS] = posCounter;
-            positionOfValueInDictionary[(int)ParameterValueElements.CLIENT_STATUS] = dictCounter;
-            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCUCLIENTSTATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(Byte),
+            positionOfValueInElement[(int)ParameterValueElements.CLIENTSTATUS_ACCU] = posCounter;
+            positionOfValueInDictionary[(int)ParameterValueElements.CLIENTSTATUS_ACCU] = dictCounter;
+            allParameters.Add(dictCounter++, new ParameterValue(ParameterIds.ACCU_CLIENT_STATE, posCounter++, ParameterValue.IsReadOnly(true, true, true, true, true), ParameterValue.Visibility(false, false, false, false, true), typeof(Byte),
                  0, 255, 1, 0,
                 x => x,
                 x => x,
                 parameterResources.GetString("batteryClientState.Text"), parameterResources.GetString("batteryClientState.Unit"),
                 parameterResources.GetString("batteryClientState.Help"), parameterResources.GetString("batteryClientState.Warning"), parameterResources.GetString("batteryClientState.Text", englishCulture)));
 
-            sizeOfParameterSet[(int)ParameterIds.ACCUCLIENTSTATE] = posCounter - startPos;
+            sizeOfParameterSet[(int)ParameterIds.ACCU_CLIENT_STATE] = posCounter - startPos;
             #endregion
         }
 
@@ -173,17 +171,17 @@ namespace MMI
             {
                 string resultstring = string.Empty;
                 resultstring = resultstring +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_01)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_02)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_03)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_04)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_05)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_06)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_07)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_08)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_09)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_10)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MOTORINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_11)).ReadableValue.ToString();
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_01)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_02)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_03)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_04)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_05)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_06)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_07)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_08)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_09)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_10)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ANTRIEB_11)).ReadableValue.ToString();
                 return resultstring;
             }
 
@@ -195,7 +193,7 @@ namespace MMI
             get
             {
                 string resultstring = string.Empty;
-                resultstring = resultstring + GetParameterValueObject(ParameterIds.ACCUINFO, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ACCU)).ReadableValue.ToString("00000000"); 
+                resultstring = resultstring + GetParameterValueObject(ParameterIds.ACCU_VERSION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_ACCU)).ReadableValue.ToString("00000000"); 
                 return resultstring;
             }
 
@@ -208,17 +206,17 @@ namespace MMI
             {
                 string resultstring = string.Empty;
                 resultstring = resultstring +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_01)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_02)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_03)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_04)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_05)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_06)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_07)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_08)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_09)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_10)).ReadableValue.ToString() +
-                    GetParameterValueObject(ParameterIds.MMISERIENNUMMER, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_11)).ReadableValue.ToString();
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_01)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_02)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_03)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_04)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_05)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_06)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_07)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_08)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_09)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_10)).ReadableValue.ToString() +
+                    GetParameterValueObject(ParameterIds.MMI_PRODUCTION_INFORMATION, PositionOfValueInElement(ParameterValueElements.SERIENNUMMER_MMI_11)).ReadableValue.ToString();
                 return resultstring;
             }
 
@@ -231,7 +229,7 @@ namespace MMI
             get
             {
                 string resultstring = string.Empty;
-                resultstring = resultstring + Instance.GetParameterValueObject(ParameterIds.MOTORINFO, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_ANTRIEB)).ReadableValue.ToString();
+                resultstring = resultstring + Instance.GetParameterValueObject(ParameterIds.MOTOR_VERSION_INFORMATION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_ANTRIEB)).ReadableValue.ToString();
                 resultstring = resultstring.Replace(',', '.');
 
                 if (resultstring.IndexOf('.') < 0)
@@ -248,7 +246,7 @@ namespace MMI
             get
             {
                 string resultstring = string.Empty;
-                resultstring = resultstring + Instance.GetParameterValueObject(ParameterIds.ACCUINFO, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_ACCU)).ReadableValue.ToString();
+                resultstring = resultstring + Instance.GetParameterValueObject(ParameterIds.ACCU_VERSION_INFORMATION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_ACCU)).ReadableValue.ToString();
                 resultstring = resultstring.Replace(',', '.');
 
                 if (resultstring.IndexOf('.') < 0)
@@ -265,10 +263,10 @@ namespace MMI
             get
             {
                 string resultstring = string.Empty;
-                resultstring = resultstring + Instance.GetParameterValueObject(ParameterIds.MMISOFTWAREVERSION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_A)).ReadableValue.ToString() + "."
-                            + Instance.GetParameterValueObject(ParameterIds.MMISOFTWAREVERSION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_B)).ReadableValue.ToString() + "."
-                            + Instance.GetParameterValueObject(ParameterIds.MMISOFTWAREVERSION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_C)).ReadableValue.ToString() + "."
-                            + Instance.GetParameterValueObject(ParameterIds.MMISOFTWAREVERSION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_D)).ReadableValue.ToString();
+                resultstring = resultstring + Instance.GetParameterValueObject(ParameterIds.MMI_VERSION_INFORMATION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_A)).ReadableValue.ToString() + "."
+                            + Instance.GetParameterValueObject(ParameterIds.MMI_VERSION_INFORMATION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_B)).ReadableValue.ToString() + "."
+                            + Instance.GetParameterValueObject(ParameterIds.MMI_VERSION_INFORMATION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_C)).ReadableValue.ToString() + "."
+                            + Instance.GetParameterValueObject(ParameterIds.MMI_VERSION_INFORMATION, Instance.PositionOfValueInElement(ParameterValueElements.SOFTWAREVERSION_MMI_D)).ReadableValue.ToString();
                 return resultstring;
             }
         }
@@ -278,7 +276,7 @@ namespace MMI
         {
             get
             {
-                var value = Instance.GetParameterValueObject(ParameterIds.MANUAL_CONFIGURATION, Instance.PositionOfValueInElement(ParameterValueElements.MMI_DEFAULT_SETTINGS)).ReadableValue;
+                var value = Instance.GetParameterValueObject(ParameterIds.MMI_DEFAULT_SETTINGS, Instance.PositionOfValueInElement(ParameterValueElements.MMI_DEFAULT_SETTINGS)).ReadableValue;
                 return (((byte)value & 0x10) != 0);
             }
         }
@@ -294,8 +292,8 @@ namespace MMI
 
             double[] array1 = new double[10];
             double[] array2 = new double[10];
-            int dictCounterStartValueLight = positionOfValueInDictionary[(int)ParameterValueElements.BRIGHTNESS_LEVEL_STEP1];
-            int dictCounterStartValue = positionOfValueInDictionary[(int)ParameterValueElements.LIGHT_LEVEL_STEP1];
+            int dictCounterStartValueLight = positionOfValueInDictionary[(int)ParameterValueElements.HINTERGRUNDBELEUCHTUNG_WERT_1];
+            int dictCounterStartValue = positionOfValueInDictionary[(int)ParameterValueElements.LICHTSENSOR_WERT_1];
 
             for (int i = 0; i < array1.Length; i++)
             {

@@ -2,6 +2,7 @@ namespace MMI
 {
     public enum ParameterIds : byte
     {
+        INVALID = 0x00,
         OEMID = 0x01,
         MMI_DRIVE_SETTINGS = 0x02,
         MMI_DEFAULT_SETTINGS = 0x03,
