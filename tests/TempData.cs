@@ -16,6 +16,7 @@ namespace Tests
         public TempData()
         {
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Home);
+            Directory.CreateDirectory(Home);
         }
 
         public static string File(string name)
@@ -25,10 +26,7 @@ namespace Tests
 
         public void Dispose()
         {
-            if (Directory.Exists(Home))
-            {
-                Directory.Delete(Home, true);
-            }
+            Directory.Delete(Home, true);
         }
     }
 }

@@ -1,10 +1,11 @@
 using System;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
 
 namespace Reports
 {
+    using MigraDoc = MigraDocCore;
     /// <summary>
     /// Klasse zur Erstellung des Inhalts des Berichtes
     /// </summary>

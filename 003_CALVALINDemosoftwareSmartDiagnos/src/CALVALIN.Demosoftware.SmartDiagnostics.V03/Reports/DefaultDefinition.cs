@@ -2,13 +2,14 @@ using System;
 using System.IO;
 using System.Text;
 using System.Collections.Generic;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
 
 using FileHandling;
 
 namespace Reports {
+    using MigraDoc = MigraDocCore;
 
     /// <summary>
     /// This class has all it takes to add a standard template like

@@ -1,12 +1,12 @@
-using System.Windows.Forms;
-using MigraDoc.Rendering;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.DocumentObjectModel.Shapes;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
+using MigraDocCore.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using PdfSharpCore.Drawing;
+using PdfSharpCore.Pdf;
 
 namespace Reports {
+    using MigraDoc = MigraDocCore;
     /// <summary>
     /// Class which generates the error detail report
     /// </summary>
