@@ -33,12 +33,13 @@ namespace FileHandling
         }
 
         private string LogPath { get { return Folder(basePath, "Log"); } }
+        private string FirmwarePath { get { return Folder(basePath, "Firmware"); } }
 
-        public string BatteryFirmwarePath { get { return Folder(basePath, "Firmware" + Path.DirectorySeparatorChar + "Accu"); } }
-        public string MMIFirmwarePath { get { return Folder(basePath, "Firmware" + Path.DirectorySeparatorChar + "MMI"); } }
-        public string MotorFirmwarePath { get { return Folder(basePath, "Firmware" + Path.DirectorySeparatorChar + "Motor"); } }
-        public string DFIFirmwarePath { get { return Folder(basePath, "Firmware" + Path.DirectorySeparatorChar + "DFI"); } }
-        public string ConnectMMIFirmwarePath { get { return Folder(basePath, "Firmware" + Path.DirectorySeparatorChar + "ConnectMMI"); } }
+        public string BatteryFirmwarePath { get { return Folder(FirmwarePath, "Accu"); } }
+        public string MMIFirmwarePath { get { return Folder(FirmwarePath, "MMI"); } }
+        public string MotorFirmwarePath { get { return Folder(FirmwarePath, "Motor"); } }
+        public string DFIFirmwarePath { get { return Folder(FirmwarePath, "DFI"); } }
+        public string ConnectMMIFirmwarePath { get { return Folder(FirmwarePath, "ConnectMMI"); } }
         public string FirmwareListFileName { get { return "FirmwareList.xml"; } }
 
         public string NewsPath { get { return Folder(basePath, "News"); } }
