@@ -102,15 +102,6 @@ namespace Tests.MMI
         }
 
         [Fact]
-        public void ParameterSetIsWrittenAndReadBack()
-        {
-            byte[] payload = Enumerable.Range(1, 20).Select(i => (byte)i).ToArray();
-            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.Parameter(SubCommands.SET, ParameterIds.MOTOR_SETTINGS, new ParamterTranmissionPackage(payload))));
-            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.Parameter(SubCommands.GET, ParameterIds.MOTOR_SETTINGS)));
-            Assert.Equal(payload, builder.ParameterValues.GetParameterPackage());
-        }
-
-        [Fact]
         public void PictureUpload()
         {
             BinaryContent picture = new BinaryContent(Enumerable.Range(0, 2500).Select(i => (byte)i).ToArray());

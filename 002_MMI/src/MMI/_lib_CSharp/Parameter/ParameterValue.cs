@@ -109,12 +109,7 @@ namespace MMI
                 double protocolValue = signed && (bits & signBit) != 0 ? bits - 2 * signBit : bits;
                 if (protocolValue < minimum || protocolValue > maximum)
                 {
-                    throw new ParameterValueException(ParameterValueException.ProtocolValueException)
-                    {
-                        Label = Text,
-                        ParameterId = ParameterID,
-                        ParameterPosition = PositionOfParamter
-                    };
+                    throw new ParameterValueException(ParameterValueException.ProtocolValueException) { Label = Text };
                 }
                 ProtocolValue = protocolValue;
             }
