@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using MMI;
 using Xunit;
@@ -116,18 +118,48 @@ namespace Tests.MMI
         [Fact]
         public void RingBufferIsReadTillItsEndAndDeleted()
         {
-            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.RingBufferStartTransmission(RingBufferIds.MOTOR_ERROR_LOG)));
+            // two accu error records of 49 bytes; the second: serial 87654321, 54 V, T_PACK1_MAX 3132 (40.05 °C), cell 1 4150 mV, DFI 3
+            byte[] records = Enumerable.Range(0, 98).Select(i => (byte)i).ToArray();
+            new byte[] { 0x05, 0x39, 0x7F, 0xB1 }.CopyTo(records, 49);
+            records[49 + 8] = 54;
+            new byte[] { 0x0C, 0x3C }.CopyTo(records, 49 + 13);
+            new byte[] { 0x10, 0x36 }.CopyTo(records, 49 + 27);
+            new byte[] { 0x00, 0x03 }.CopyTo(records, 49 + 47);
+            File.WriteAllBytes(TempData.File("13.bin"), records);
+            Environment.SetEnvironmentVariable("BENCH_MMI_RING_BUFFERS", TempData.Home);
+            Communication communication = new Communication(0x1FC9, 0x0003, 1000);
+            communication.Connnect();
+            Func<byte[], ParseErrorCodes> send = message =>
+            {
+                communication.SendMessage(message);
+                communication.WaitForTimeoutOrResponse();
+                return communication.Response;
+            };
+
+            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferStartTransmission(RingBufferIds.ACCU_ERROR_LOG)));
             Assert.True(builder.RingBufferHasMoreContent);
             Assert.Empty(builder.RingBufferContent);
             int reads = 0;
             while (builder.RingBufferHasMoreContent)
             {
-                Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.RingBufferTransmission(RingBufferIds.MOTOR_ERROR_LOG)));
+                Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferTransmission(RingBufferIds.ACCU_ERROR_LOG)));
                 reads++;
             }
-            Assert.Equal(1, reads);
-            Assert.Equal(new byte[24], builder.RingBufferContent);
-            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.RingBufferDelete(RingBufferIds.MOTOR_ERROR_LOG)));
+            Assert.Equal(5, reads);
+            Assert.Equal(records, builder.RingBufferContent.Take(98));
+            AccuErrorRingBuffer record = new AccuErrorRingBuffer();
+            record.SetOfParameters(builder.RingBufferContent.Skip(49).Take(49).ToArray());
+            Assert.Equal(87654321, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.SERIAL_NO_PCB).ReadableValue);
+            Assert.Equal(54, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.U_EXTERN_MAX).ReadableValue);
+            Assert.Equal(40.05, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.T_PACK1_MAX).ReadableValue, 6);
+            Assert.Equal(4150, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.U_CELL_1).ReadableValue);
+            Assert.Equal(3, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.DFI_VERSION).ReadableValue);
+
+            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferDelete(RingBufferIds.ACCU_ERROR_LOG)));
+            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferStartTransmission(RingBufferIds.ACCU_ERROR_LOG)));
+            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferTransmission(RingBufferIds.ACCU_ERROR_LOG)));
+            Assert.False(builder.RingBufferHasMoreContent);
+            Assert.Empty(builder.RingBufferContent);
         }
 
         [Fact]
