@@ -16,9 +16,14 @@ namespace Tests.MMI
                 communication = new Communication(0x1FC9, 0x0003, 1000);
                 communication.Connnect();
             }
-            communication.SendMessage(message);
-            communication.WaitForTimeoutOrResponse();
-            return communication.Response;
+            return Send(communication, message);
+        }
+
+        public static ParseErrorCodes Send(Communication connection, byte[] message)
+        {
+            connection.SendMessage(message);
+            connection.WaitForTimeoutOrResponse();
+            return connection.Response;
         }
     }
 }

@@ -129,20 +129,14 @@ namespace Tests.MMI
             Environment.SetEnvironmentVariable("BENCH_MMI_RING_BUFFERS", TempData.Home);
             Communication communication = new Communication(0x1FC9, 0x0003, 1000);
             communication.Connnect();
-            Func<byte[], ParseErrorCodes> send = message =>
-            {
-                communication.SendMessage(message);
-                communication.WaitForTimeoutOrResponse();
-                return communication.Response;
-            };
 
-            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferStartTransmission(RingBufferIds.ACCU_ERROR_LOG)));
+            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(communication, builder.RingBufferStartTransmission(RingBufferIds.ACCU_ERROR_LOG)));
             Assert.True(builder.RingBufferHasMoreContent);
             Assert.Empty(builder.RingBufferContent);
             int reads = 0;
             while (builder.RingBufferHasMoreContent)
             {
-                Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferTransmission(RingBufferIds.ACCU_ERROR_LOG)));
+                Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(communication, builder.RingBufferTransmission(RingBufferIds.ACCU_ERROR_LOG)));
                 reads++;
             }
             Assert.Equal(5, reads);
@@ -155,9 +149,9 @@ namespace Tests.MMI
             Assert.Equal(4150, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.U_CELL_1).ReadableValue);
             Assert.Equal(3, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.DFI_VERSION).ReadableValue);
 
-            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferDelete(RingBufferIds.ACCU_ERROR_LOG)));
-            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferStartTransmission(RingBufferIds.ACCU_ERROR_LOG)));
-            Assert.Equal(ParseErrorCodes.SUCCESS, send(builder.RingBufferTransmission(RingBufferIds.ACCU_ERROR_LOG)));
+            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(communication, builder.RingBufferDelete(RingBufferIds.ACCU_ERROR_LOG)));
+            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(communication, builder.RingBufferStartTransmission(RingBufferIds.ACCU_ERROR_LOG)));
+            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(communication, builder.RingBufferTransmission(RingBufferIds.ACCU_ERROR_LOG)));
             Assert.False(builder.RingBufferHasMoreContent);
             Assert.Empty(builder.RingBufferContent);
         }
