@@ -73,11 +73,9 @@ namespace FileHandling
             {
                 return null;
             }
-            Image returnImage;
-            using (MemoryStream ms = new MemoryStream(byteArrayIn))
-            {
-                returnImage = Image.FromStream(ms);
-            }
+            // the image needs its stream open for its lifetime
+            MemoryStream ms = new MemoryStream(byteArrayIn);
+            Image returnImage = Image.FromStream(ms);
             return returnImage;
         }
     }

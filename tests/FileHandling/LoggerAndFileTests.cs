@@ -37,6 +37,9 @@ namespace Tests.FileHandling
             File.WriteAllText(a, "first");
             File.WriteAllText(b, "second");
             File.WriteAllText(c, "third");
+            System.DateTime accessed = new System.DateTime(2026, 12, 1, 8, 0, 0);
+            File.SetLastAccessTime(a, accessed);
+            File.SetLastAccessTime(b, accessed);
             FileCompression compression = new FileCompression(zipName);
             compression.Zip(a);
             compression.Zip(new[] { b });
@@ -49,6 +52,16 @@ namespace Tests.FileHandling
             Assert.Equal("first", File.ReadAllText(Path.Combine(unpacked, names.Single(n => n.StartsWith("a_")))));
             Assert.Equal("third", File.ReadAllText(Path.Combine(unpacked, "c.txt")));
             Assert.False(compression.ExtractZip(c, unpacked));
+
+            // the archive holds these names already: saving fails and the renamed files stay
+            File.WriteAllText(a, "again");
+            File.WriteAllText(b, "again");
+            File.SetLastAccessTime(a, accessed);
+            File.SetLastAccessTime(b, accessed);
+            compression.Zip(a);
+            compression.Zip(new[] { b });
+            Assert.Equal("again", File.ReadAllText(TempData.File("a_20261201080000.txt")));
+            Assert.Equal("again", File.ReadAllText(TempData.File("b_20261201080000.txt")));
         }
 
         [Fact]

@@ -68,6 +68,7 @@ namespace FileHandling
             catch (Exception exc)
             {
                 GlobalLogger.Instance.WriteLine(exc);
+                return;
             }
 
             // delete temp file
@@ -131,6 +132,7 @@ namespace FileHandling
             catch (Exception exc)
             {
                 GlobalLogger.Instance.WriteLine(exc);
+                return;
             }
 
             // delete temp file
