@@ -40,14 +40,15 @@ namespace Tests.Reports
         public void ErrorDetailReportHasAnOverviewPageAndOnePagePerSnapshot()
         {
             ErrorDetailReport report = new ErrorDetailReport(3, "missing.png");
-            report.ErrorOverviewInformation = "Two snapshots";
-            report.SystemErrorInformation = new[] { "Watchdog timeout", "Damaged amplifier", "" };
+            report.ErrorOverviewInformation = "Three snapshots";
+            report.SystemErrorInformation = new[] { "Watchdog timeout", "Damaged amplifier", "Undervoltage" };
             report.AddContentToDocument();
             string[] pages = Render(report.Document);
-            Assert.Equal(3, pages.Length);
-            Assert.Contains("Overview Two snapshots", pages[0]);
+            Assert.Equal(4, pages.Length);
+            Assert.Contains("Overview Three snapshots", pages[0]);
             Assert.Contains("Page Caption 0ms SystemError Watchdog timeout", pages[1]);
             Assert.Contains("Page Caption 500ms SystemError Damaged amplifier", pages[2]);
+            Assert.Contains("Page Caption 1000ms SystemError Undervoltage", pages[3]);
         }
 
         [Fact]
@@ -72,7 +73,7 @@ namespace Tests.Reports
                 bitmap.Save(image, ImageFormat.Png);
             }
             File.WriteAllText(Directories.Instance.RegistrationInformationFileName,
-                "<RegistrationInformation><ComanyName>Bikes Ltd</ComanyName><Street>Main Road</Street><StreetNumber>7</StreetNumber><Zip>10115</Zip><City>Berlin</City></RegistrationInformation>");
+                "<RegistrationInformation><ComanyName>Bikes and Service Workshop Ltd Berlin</ComanyName><Street>Main Road</Street><StreetNumber>7</StreetNumber><Zip>10115</Zip><City>Berlin</City></RegistrationInformation>");
             ShortErrorReport report = new ShortErrorReport("Service Report", "Errors", image, true, "Workshop A");
             report.AddComponentInformation("Components", "Production", "2026", "Distance", "1234 km", "Version", "3.4");
             report.AddComponentDetailInformation("Motor", "Battery", "MMI", new[] { "Serial" }, new[] { "M1" }, new[] { "A1" }, new[] { "D1" });
@@ -85,7 +86,8 @@ namespace Tests.Reports
 
             Assert.Contains("/Subtype /Image", File.ReadAllText(pdfFile));
             Assert.Contains("Fax:", page);
-            Assert.Contains("Bikes Ltd * Main Road 7 * 10115 Berlin", page);
+            Assert.Contains("Bikes and Service Workshop Ltd Berlin * Main Road 7 * 10115 Berlin", page);
+            Assert.DoesNotContain("Be-", page);
             Assert.Contains("Calnorix Service", page);
             Assert.Contains("Distance 1234 km Version 3.4", page);
             Assert.Contains("Motor Battery MMI Serial M1 A1 D1", page);

@@ -282,7 +282,7 @@ namespace Reports {
 
         #region Private Members
 
-        private static readonly char[] splitChars = new char[] { '-', '\t', '\n' };
+        private static readonly char[] splitChars = new char[] { ' ', '-', '\t', '\n' };
 
         #endregion
     }

@@ -220,7 +220,7 @@ namespace Reports {
             paragraph.AddFormattedText(ErrorOverviewCaption + "\n\n", DefaultDefinition.PageCaptionFont);
             paragraph.AddFormattedText(ErrorOverviewInformation + "\n", DefaultDefinition.ContentFont);
 
-            for (int i = 0; i < NumberOfErrorPages - 1; i++) {
+            for (int i = 0; i < NumberOfErrorPages; i++) {
 
                 section.AddPageBreak();
 
