@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -37,7 +38,7 @@ namespace Tests.FileHandling
             File.WriteAllText(a, "first");
             File.WriteAllText(b, "second");
             File.WriteAllText(c, "third");
-            System.DateTime accessed = new System.DateTime(2026, 12, 1, 8, 0, 0);
+            DateTime accessed = new DateTime(2026, 12, 1, 8, 0, 0);
             File.SetLastAccessTime(a, accessed);
             File.SetLastAccessTime(b, accessed);
             FileCompression compression = new FileCompression(zipName);
