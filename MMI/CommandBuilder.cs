@@ -46,8 +46,8 @@ namespace MMI
         public Byte[] SayHello()
         {
             generatedMessage = new Byte[2];
-            generatedMessage[0] = 0xFF;
-            generatedMessage[1] = 0x10;
+            generatedMessage[0] = (byte)Commands.SAY_HELLO;
+            generatedMessage[1] = (byte)SubCommands.GET;
             return generatedMessage;
         }
        
@@ -80,7 +80,7 @@ namespace MMI
             if (this.responseMessage.Length == 4) { mcuVersion = MMIMCUVersion.CLASSIC_MX; }
             iresponseCnt++;
             //check the subcommand
-            if (this.responseMessage[iresponseCnt++] == 0x11)
+            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
             {
                 Byte opcode = this.responseMessage[iresponseCnt++];
                 //check length if the last byte is the arriving. So the MMI is a connect Mz
@@ -91,27 +91,27 @@ namespace MMI
                 }
                 switch (opcode)
                 {
-                    case (byte)0x00://if opcode equals ERROR
+                    case (byte)OperationModes.ERROR://if opcode equals ERROR
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = OperationModes.ERROR;
                         break;
-                    case (byte)0x01://if opcode wedding
+                    case (byte)OperationModes.WEDDING://if opcode wedding
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = OperationModes.WEDDING;
                         break;
-                    case (byte)0x02://if opcode update
+                    case (byte)OperationModes.UPDATE://if opcode update
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = OperationModes.UPDATE;
                         break;
-                    case (byte)0x03://if opcode service
+                    case (byte)OperationModes.SERVICE://if opcode service
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = OperationModes.SERVICE;
                         break;
-                    case (byte)0x04://if opcode livedata
+                    case (byte)OperationModes.LIVEDATA://if opcode livedata
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = OperationModes.LIVEDATA;
                         break;
-                    case (byte)0x05://if opcode driving
+                    case (byte)OperationModes.DRIVING://if opcode driving
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = OperationModes.DRIVING;
                         break;
@@ -141,15 +141,15 @@ namespace MMI
                 if (mode == OperationModes.SERVICE || mode == OperationModes.LIVEDATA)
                 {
                     generatedMessage = new Byte[3];
-                    generatedMessage[0] = (byte)0x11;
-                    generatedMessage[1] = (byte)0x11;
+                    generatedMessage[0] = (byte)Commands.MODE_FLAG;
+                    generatedMessage[1] = (byte)SubCommands.SET;
                     generatedMessage[2] = (byte)mode;
                     return generatedMessage;
                 }
             }
             generatedMessage = new Byte[2];
-            generatedMessage[0] = 0x11;
-            generatedMessage[1] = 0x10;
+            generatedMessage[0] = (byte)Commands.MODE_FLAG;
+            generatedMessage[1] = (byte)SubCommands.GET;
             return generatedMessage;
         }
 
@@ -165,16 +165,16 @@ namespace MMI
             }
             switch (this.responseMessage[iresponseCnt++])
             {
-                case 0x10://response to a get
-                    if (this.responseMessage[iresponseCnt++] == 0x11)
+                case (byte)SubCommands.GET://response to a get
+                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {
                         switch (this.responseMessage[iresponseCnt++])
                         {
-                            case 0x03://service
+                            case (byte)OperationModes.SERVICE://service
                                 result = ParseErrorCodes.SUCCESS;
                                 operationMode = OperationModes.SERVICE;
                                 break;
-                            case 0x04://liedata
+                            case (byte)OperationModes.LIVEDATA://liedata
                                 result = ParseErrorCodes.SUCCESS;
                                 operationMode = OperationModes.LIVEDATA;
                                 break;
@@ -188,10 +188,10 @@ namespace MMI
                         result = ParseErrorCodes.FAILURE;
                     }
                     break;
-                case 0x11: //response to a set
+                case (byte)SubCommands.SET: //response to a set
                     byte replyOpcode = this.responseMessage[iresponseCnt++];
                     if (replyOpcode != generatedMessage[iresponseCnt - 1]) { result = ParseErrorCodes.NOTSUPPORTED; }//wrong operationkode returned
-                    if (this.responseMessage[iresponseCnt++] == 0x11)
+                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {//subcommand okay
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = (OperationModes)replyOpcode;
@@ -217,18 +217,18 @@ namespace MMI
         {
             if (sub ==  SubCommands.SET)
             {
-                if ((Byte)mode == 0x00 || mode == UpdateFlags.DOUPDATE)
+                if (mode == UpdateFlags.DONTUPDATE || mode == UpdateFlags.DOUPDATE)
                 {
                     generatedMessage = new Byte[3];
-                    generatedMessage[0] = 0x12;
-                    generatedMessage[1] = 0x11;
+                    generatedMessage[0] = (byte)Commands.UPDATE_FLAG;
+                    generatedMessage[1] = (byte)SubCommands.SET;
                     generatedMessage[2] = (Byte)mode;
                     return generatedMessage;
                 }
             }
             generatedMessage = new Byte[2];
-            generatedMessage[0] = 0x12;
-            generatedMessage[1] = 0x10;
+            generatedMessage[0] = (byte)Commands.UPDATE_FLAG;
+            generatedMessage[1] = (byte)SubCommands.GET;
             return generatedMessage;
         }
 
@@ -242,16 +242,16 @@ namespace MMI
             }
             switch (this.responseMessage[iresponseCnt++])
             {
-                case 0x10://response to a get
-                    if (this.responseMessage[iresponseCnt++] == 0x11)
+                case (byte)SubCommands.GET://response to a get
+                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {
                         switch (this.responseMessage[iresponseCnt++])
                         {
-                            case 0x00://normal operation
+                            case (byte)UpdateFlags.DONTUPDATE://normal operation
                                 result = ParseErrorCodes.SUCCESS;
                                 operationMode = OperationModes.SERVICE;
                                 break;
-                            case 0x01://update
+                            case (byte)UpdateFlags.DOUPDATE://update
                                 result = ParseErrorCodes.SUCCESS;
                                 operationMode = OperationModes.UPDATE;
                                 break;
@@ -265,9 +265,9 @@ namespace MMI
                         result = ParseErrorCodes.FAILURE;
                     }
                     break;
-                case 0x11://response to a set
+                case (byte)SubCommands.SET://response to a set
                     if (this.responseMessage[iresponseCnt++] != generatedMessage[iresponseCnt - 1]) { result = ParseErrorCodes.NOTSUPPORTED; }//wrong operationkode returned
-                    if (this.responseMessage[iresponseCnt++] == 0x11)
+                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {//subcommand okay                        
                         result = ParseErrorCodes.SUCCESS;
                     }
@@ -300,8 +300,8 @@ namespace MMI
                 if (UseNewFirmwareFlag)
                 { this.generatedMessage = new Byte[7]; }
                 else { this.generatedMessage = new Byte[6]; }
-                generatedMessage[0] = 0x13;
-                generatedMessage[1] = 0x11;
+                generatedMessage[0] = (byte)Commands.FIRMWARE_FLAG;
+                generatedMessage[1] = (byte)SubCommands.SET;
                 generatedMessage[2] = flags.GetFirmwareFlags(FirmwareFlagIds.PARAMETER);
                 generatedMessage[3] = flags.GetFirmwareFlags(FirmwareFlagIds.MOTOR);
                 generatedMessage[4] = flags.GetFirmwareFlags(FirmwareFlagIds.ACCU);
@@ -310,8 +310,8 @@ namespace MMI
                 return generatedMessage;
             }
             this.generatedMessage = new Byte[2];
-            generatedMessage[0] = 0x13;
-            generatedMessage[1] = 0x10;
+            generatedMessage[0] = (byte)Commands.FIRMWARE_FLAG;
+            generatedMessage[1] = (byte)SubCommands.GET;
             return generatedMessage;
         }
         public FirmwareFlags FirmwareFlags
@@ -329,8 +329,8 @@ namespace MMI
             
             switch (this.responseMessage[iresponseCnt++])
             {
-                case 0x10://response to a get
-                    if (this.responseMessage[iresponseCnt++] == 0x11)
+                case (byte)SubCommands.GET://response to a get
+                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {
                         firmwareFlags = new FirmwareFlags();
                         Byte value = this.responseMessage[iresponseCnt++];
@@ -353,7 +353,7 @@ namespace MMI
                         result = ParseErrorCodes.FAILURE;
                     }
                     break;
-                case 0x11://response to a set
+                case (byte)SubCommands.SET://response to a set
                     Byte lastOkay = 0x00;
                     if(UseNewFirmwareFlag) {
                         if (this.responseMessage[2] != generatedMessage[2] ||
@@ -372,7 +372,7 @@ namespace MMI
                         return ParseErrorCodes.NOTSUPPORTED; }
                         lastOkay = responseMessage[6];
                     }
-                    if (lastOkay == 0x11){result = ParseErrorCodes.SUCCESS;}
+                    if (lastOkay == (byte)Subcommands_MMI_HW.ACKN_OK){result = ParseErrorCodes.SUCCESS;}
                     else { result = ParseErrorCodes.NOSUCCESS;}
                     break;
                 default://received no get or set response
@@ -465,7 +465,7 @@ namespace MMI
                     switch (subCmd)
                     {
                         case (Byte)Subcommands_FirmWare.START:
-                            if(this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS;}
+                            if(this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS;}
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.DATA:
@@ -473,7 +473,7 @@ namespace MMI
                             crcCalculatedOver = new Byte[this.generatedMessage.Length - 2];
                             Buffer.BlockCopy(this.generatedMessage, 2, crcCalculatedOver, 0, crcCalculatedOver.Length);
                             crc = frame.CalculateCrc(crcCalculatedOver);
-                            if (this.responseMessage[iresponseCnt++] == 0x11)
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                             {
                                 if(this.responseMessage[iresponseCnt++] == crc[0]
                                     && this.responseMessage[iresponseCnt] == crc[1])
@@ -483,7 +483,7 @@ namespace MMI
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.END:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         default:
@@ -495,18 +495,18 @@ namespace MMI
                     switch (subCmd1)
                     {
                         case (Byte)SubCommands.GET:
-                            if (this.responseMessage[iresponseCnt++] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             this.firmwareVersion = this.responseMessage[iresponseCnt];
                             break;
                         case (Byte)SubCommands.SET:
                             if (this.responseMessage[iresponseCnt] != this.generatedMessage[iresponseCnt]) { return ParseErrorCodes.FAILURE; }
                             iresponseCnt++;
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.START:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.DATA:
@@ -514,7 +514,7 @@ namespace MMI
                             crcCalculatedOver = new Byte[this.generatedMessage.Length - 2];
                             Buffer.BlockCopy(this.generatedMessage, 2, crcCalculatedOver, 0, crcCalculatedOver.Length);
                             crc = frame.CalculateCrc(crcCalculatedOver);
-                            if (this.responseMessage[iresponseCnt++] == 0x11)
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                             {
                                 if (this.responseMessage[iresponseCnt++] == crc[0]
                                     && this.responseMessage[iresponseCnt] == crc[1])
@@ -524,7 +524,7 @@ namespace MMI
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.END:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         default:
@@ -536,18 +536,18 @@ namespace MMI
                     switch (subCmd2)
                     {
                         case (Byte)SubCommands.GET:
-                            if (this.responseMessage[iresponseCnt++] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             this.firmwareVersion = this.responseMessage[iresponseCnt];
                             break;
                         case (Byte)SubCommands.SET:
                             if (this.responseMessage[iresponseCnt] != this.generatedMessage[iresponseCnt]) { return ParseErrorCodes.FAILURE; }
                             iresponseCnt++;
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.START:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.DATA:
@@ -555,7 +555,7 @@ namespace MMI
                             crcCalculatedOver = new Byte[this.generatedMessage.Length - 2];
                             Buffer.BlockCopy(this.generatedMessage, 2, crcCalculatedOver, 0, crcCalculatedOver.Length);
                             crc = frame.CalculateCrc(crcCalculatedOver);
-                            if (this.responseMessage[iresponseCnt++] == 0x11)
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                             {
                                 if (this.responseMessage[iresponseCnt++] == crc[0]
                                     && this.responseMessage[iresponseCnt] == crc[1])
@@ -565,7 +565,7 @@ namespace MMI
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.END:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         default:
@@ -577,7 +577,7 @@ namespace MMI
                     switch (subCmd4)
                     {
                         case (Byte)SubCommands.GET:
-                            if (this.responseMessage[iresponseCnt++] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             this.dfiVersion[0] = this.responseMessage[iresponseCnt++];
                             this.dfiVersion[1] = this.responseMessage[iresponseCnt];
@@ -587,11 +587,11 @@ namespace MMI
                             iresponseCnt++;
                             if (this.responseMessage[iresponseCnt] != this.generatedMessage[iresponseCnt]) { return ParseErrorCodes.FAILURE; }
                             iresponseCnt++;
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.START:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.DATA:
@@ -599,7 +599,7 @@ namespace MMI
                             crcCalculatedOver = new Byte[this.generatedMessage.Length - 2];
                             Buffer.BlockCopy(this.generatedMessage, 2, crcCalculatedOver, 0, crcCalculatedOver.Length);
                             crc = frame.CalculateCrc(crcCalculatedOver);
-                            if (this.responseMessage[iresponseCnt++] == 0x11)
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                             {
                                 if (this.responseMessage[iresponseCnt++] == crc[0]
                                     && this.responseMessage[iresponseCnt] == crc[1])
@@ -609,7 +609,7 @@ namespace MMI
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.END:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         default:
@@ -621,7 +621,7 @@ namespace MMI
                     switch (subCmd5)
                     {
                         case (Byte)Subcommands_FirmWare.START:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.DATA:
@@ -629,7 +629,7 @@ namespace MMI
                             crcCalculatedOver = new Byte[this.generatedMessage.Length - 2];
                             Buffer.BlockCopy(this.generatedMessage, 2, crcCalculatedOver, 0, crcCalculatedOver.Length);
                             crc = frame.CalculateCrc(crcCalculatedOver);
-                            if (this.responseMessage[iresponseCnt++] == 0x11)
+                            if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                             {
                                 if (this.responseMessage[iresponseCnt++] == crc[0]
                                     && this.responseMessage[iresponseCnt] == crc[1])
@@ -639,7 +639,7 @@ namespace MMI
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         case (Byte)Subcommands_FirmWare.END:
-                            if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                            if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                             else { return ParseErrorCodes.FAILURE; }
                             break;
                         default:
@@ -663,82 +663,82 @@ namespace MMI
             switch (id)
             {
                 case ParameterIds.OEMID:
-                    parameterCom = 0xFF;
+                    parameterCom = (byte)NewParameterIds.OEMID;
                     break;
                 case ParameterIds.MMI_DRIVE_SETTINGS:
-                    parameterCom = 0xFE;
+                    parameterCom = (byte)NewParameterIds.MMI_DRIVE_SETTINGS;
                     break;
                 case ParameterIds.MMI_DEFAULT_SETTINGS:
-                    parameterCom = 0xFD;
+                    parameterCom = (byte)NewParameterIds.MMI_DEFAULT_SETTINGS;
                     break;
                 case ParameterIds.CONTROL_INFORMATION:
-                    parameterCom = 0xFC;
+                    parameterCom = (byte)NewParameterIds.CONTROL_INFORMATION;
                     break;
                 case ParameterIds.SERVICE_INTERVAL:
-                    parameterCom = 0xFB;
+                    parameterCom = (byte)NewParameterIds.SERVICE_INTERVAL;
                     break;
                 case ParameterIds.CUMULATIVE_SPEED_AND_TIME:
-                    parameterCom = 0xFA;
+                    parameterCom = (byte)NewParameterIds.CUMULATIVE_SPEED_AND_TIME;
                     break;
                 case ParameterIds.ACTUAL_LIGHT_SENSOR_VALUE:
-                    parameterCom = 0xF9;
+                    parameterCom = (byte)NewParameterIds.ACTUAL_LIGHT_SENSOR_VALUE;
                     break;
                 case ParameterIds.BUTTONS_STATE:
-                    parameterCom = 0xF8;
+                    parameterCom = (byte)NewParameterIds.BUTTONS_STATE;
                     break;
                 case ParameterIds.LIGHT_SENSOR_LEVELS:
-                    parameterCom = 0xF7;
+                    parameterCom = (byte)NewParameterIds.LIGHT_SENSOR_LEVELS;
                     break;
                 case ParameterIds.BACKGROUND_BRIGHTNESS_LEVELS:
-                    parameterCom = 0xF6;
+                    parameterCom = (byte)NewParameterIds.BACKGROUND_BRIGHTNESS_LEVELS;
                     break;
                 case ParameterIds.DATE_TIME:
-                    parameterCom = 0x0B;
+                    parameterCom = (byte)NewParameterIds.DATE_TIME;
                     break;
                 case ParameterIds.MMI_VERSION_INFORMATION:
-                    parameterCom = 0x0C;
+                    parameterCom = (byte)NewParameterIds.MMI_VERSION_INFORMATION;
                     break;
                 case ParameterIds.REST_OF_RANGE:
-                    parameterCom = 0xF3;
+                    parameterCom = (byte)NewParameterIds.REST_OF_RANGE;
                     break;
                 case ParameterIds.MOTOR_SETTINGS:
-                    parameterCom = 0xF2;
+                    parameterCom = (byte)NewParameterIds.MOTOR_SETTINGS;
                     break;
                 case ParameterIds.MOTOR_INFORMATION:
-                    parameterCom = 0xF1;
+                    parameterCom = (byte)NewParameterIds.MOTOR_INFORMATION;
                     break;
                 case ParameterIds.MOTOR_BATTERY_INFORMATION:
-                    parameterCom = 0xF0;
+                    parameterCom = (byte)NewParameterIds.MOTOR_BATTERY_INFORMATION;
                     break;
                 case ParameterIds.MOTOR_VERSION_INFORMATION:
-                    parameterCom = 0xEF;
+                    parameterCom = (byte)NewParameterIds.MOTOR_VERSION_INFORMATION;
                     break;
                 case ParameterIds.MOTOR_CLIENT_STATE:
-                    parameterCom = 0xEE;
+                    parameterCom = (byte)NewParameterIds.MOTOR_CLIENT_STATE;
                     break;
                 case ParameterIds.ACCU_INFORMATION:
-                    parameterCom = 0xED;
+                    parameterCom = (byte)NewParameterIds.ACCU_INFORMATION;
                     break;
                 case ParameterIds.ACCU_VERSION_INFORMATION:
-                    parameterCom = 0xEC;
+                    parameterCom = (byte)NewParameterIds.ACCU_VERSION_INFORMATION;
                     break;
                 case ParameterIds.ACCU_CLIENT_STATE:
-                    parameterCom = 0xEB;
+                    parameterCom = (byte)NewParameterIds.ACCU_CLIENT_STATE;
                     break;
                 case ParameterIds.MMI_PRODUCTION_INFORMATION:
-                    parameterCom = 0x16;
+                    parameterCom = (byte)NewParameterIds.MMI_PRODUCTION_INFORMATION;
                     break;
                 case ParameterIds.MMI_DISPLAY_COLORS:
-                    parameterCom = 0xF5;
+                    parameterCom = (byte)NewParameterIds.MMI_DISPLAY_COLORS;
                     break;
                 case ParameterIds.MMI_SHUTDOWN_OVERTRAVEL:
-                    parameterCom = 0xF4;
+                    parameterCom = (byte)NewParameterIds.MMI_SHUTDOWN_OVERTRAVEL;
                     break;
                 case ParameterIds.MMI_SPECIAL_DISPLAY_COLORS:
-                    parameterCom = 0xEA;
+                    parameterCom = (byte)NewParameterIds.MMI_SPECIAL_DISPLAY_COLORS;
                     break;
                 case ParameterIds.MMI_ERROR_COUNTERS:
-                    parameterCom = 0xE9;
+                    parameterCom = (byte)NewParameterIds.MMI_ERROR_COUNTERS;
                     break;
                 default:
                     parameterCom = 0x00;
@@ -753,8 +753,8 @@ namespace MMI
                 int opCodeLength = 3;
                 int parameterLength = parameter.GetParameterPackage().Length;
                 generatedMessage = new Byte[opCodeLength + parameterLength];
-                generatedMessage[0] = (byte)0x18;
-                generatedMessage[1] = (byte)0x11;
+                generatedMessage[0] = (byte)Commands.PARAMETER;
+                generatedMessage[1] = (byte)SubCommands.SET;
                 generatedMessage[2] = SwitchToNewParameterId(id);
                 Buffer.BlockCopy(parameter.GetParameterPackage(), 0, generatedMessage, opCodeLength, parameterLength);
                 return generatedMessage;
@@ -762,8 +762,8 @@ namespace MMI
             else
             {
                 generatedMessage = new Byte[3];
-                generatedMessage[0] = (byte)0x18;
-                generatedMessage[1] = (byte)0x10;
+                generatedMessage[0] = (byte)Commands.PARAMETER;
+                generatedMessage[1] = (byte)SubCommands.GET;
                 generatedMessage[2] = SwitchToNewParameterId(id);
                 return generatedMessage;
             }
@@ -783,13 +783,13 @@ namespace MMI
             Byte FirstByte = this.responseMessage[iresponseCnt++];
             switch (FirstByte)
             {
-                case 0x10://response to a get
+                case (byte)SubCommands.GET://response to a get
                     if (this.responseMessage[iresponseCnt] != generatedMessage[iresponseCnt])
                     {
                         return ParseErrorCodes.FAILURE;
                     }
                     iresponseCnt++;
-                    if (this.responseMessage[iresponseCnt++] == 0x11)
+                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {
                         Byte[] payload = new Byte[20];
                         Buffer.BlockCopy(this.responseMessage, iresponseCnt, payload, 0, payload.Length);
@@ -798,11 +798,11 @@ namespace MMI
                     }
                     else { result = ParseErrorCodes.FAILURE; }
                     break;
-                case 0x11://response to a set
+                case (byte)SubCommands.SET://response to a set
                     Byte[] receivedCmd = new Byte[generatedMessage.Length];
                     Buffer.BlockCopy(this.responseMessage, 0, receivedCmd, 0, generatedMessage.Length);
                     if (receivedCmd.SequenceEqual(generatedMessage)
-                        && this.responseMessage[generatedMessage.Length] == 0x11)
+                        && this.responseMessage[generatedMessage.Length] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {//send command == receivecommand and okay is set
                         result = ParseErrorCodes.SUCCESS;
                     }
@@ -865,15 +865,15 @@ namespace MMI
             {
                 
                 case (Byte)Subcommands_FirmWare.START:
-                    if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                    if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                     else { return ParseErrorCodes.FAILURE; }
                     break;
                 case (Byte)Subcommands_FirmWare.DATA:
-                    if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                    if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                     else { return ParseErrorCodes.FAILURE; }
                     break;
                 case (Byte)Subcommands_FirmWare.END:
-                    if (this.responseMessage[iresponseCnt] == 0x11) { result = ParseErrorCodes.SUCCESS; }
+                    if (this.responseMessage[iresponseCnt] == (byte)Subcommands_MMI_HW.ACKN_OK) { result = ParseErrorCodes.SUCCESS; }
                     else { return ParseErrorCodes.FAILURE; }
                     break;
                 default:
@@ -923,7 +923,7 @@ namespace MMI
             if (this.responseMessage[0] != this.generatedMessage[0]
                 || this.responseMessage[1] != this.generatedMessage[1]
                 || this.responseMessage[2] != this.generatedMessage[2]
-                || (this.responseMessage[3] != 0x11 && this.responseMessage[3] != 0x13)
+                || (this.responseMessage[3] != (byte)Subcommands_MMI_HW.ACKN_OK && this.responseMessage[3] != (byte)Subcommands_MMI_HW.ACKN_ERROR_AVAILABLE)
                )//response is not opcode and &0x13 for non error ack bitt use 0x11 without error
             { return ParseErrorCodes.FAILURE; }
             Byte FirstByte = this.responseMessage[1];
@@ -1013,16 +1013,16 @@ namespace MMI
             }
             switch (generatedMessage[0])
             {
-                case 0xFF:///<see cref="ParseSayHello()"/>
+                case (byte)Commands.SAY_HELLO:///<see cref="ParseSayHello()"/>
                     result = ParseSayHello();
                     break;
-                case 0x11:///<see cref="ParseModeFlag()"/>
+                case (byte)Commands.MODE_FLAG:///<see cref="ParseModeFlag()"/>
                     result = ParseModeFlag();
                     break;
-                case 0x12:///<see cref="ParseUpdateFlag()"/>
+                case (byte)Commands.UPDATE_FLAG:///<see cref="ParseUpdateFlag()"/>
                     result = ParseUpdateFlag();
                     break;
-                case 0x13:///<see cref="ParseFirmwareFlag()"/>
+                case (byte)Commands.FIRMWARE_FLAG:///<see cref="ParseFirmwareFlag()"/>
                     result = ParseFirmwareFlag();
                     break;
                 case (Byte)Command_FirmwareTyps.ACCU_APPLICATION_FILE:
@@ -1032,7 +1032,7 @@ namespace MMI
                 case (Byte)Command_FirmwareTyps.MMI_HEX_CONTINUOS:
                     result = ParseFirmware();
                     break;
-                case 0x18:///<see cref="ParseParameter()"/>
+                case (byte)Commands.PARAMETER:///<see cref="ParseParameter()"/>
                     result = ParseParameter();
                     break;
                 case (Byte)Command_FirmwareTyps.MMI_PICTURE:

@@ -182,25 +182,25 @@ namespace MMI
 
 			// Split output stream into packets of exactly 64 bytes. Pad with 0x00
 			int i = 0;
-			int num;
+			int packetLength;
 			byte[] txReport = new byte[1];
 			int remaining = sendFrame.Length;
 			while (remaining > 0)
 			{
-				if (remaining > 64)
+				if (remaining > (int)MaxData.FRAME)
 				{
-					num = 64;
+					packetLength = (int)MaxData.FRAME;
 				}
 				else
 				{
-					num = remaining;
+					packetLength = remaining;
 				}
 
-				byte[] buff = new byte[txReport.Length + num];
+				byte[] buff = new byte[txReport.Length + packetLength];
 				System.Buffer.BlockCopy(txReport, 0, buff, 0, txReport.Length);
-				System.Buffer.BlockCopy(sendFrame, i, buff, txReport.Length, num);
-				i += 64;
-				remaining -= 64;
+				System.Buffer.BlockCopy(sendFrame, i, buff, txReport.Length, packetLength);
+				i += (int)MaxData.FRAME;
+				remaining -= (int)MaxData.FRAME;
 
 				// write report to device
 				if (!mmiDevice.Write(buff))
