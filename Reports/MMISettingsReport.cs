@@ -135,7 +135,7 @@ namespace Reports {
             XFont xFont = new XFont(DefaultDefinition.ContentFont.Name, DefaultDefinition.ContentFont.Size);
 
             foreach (string s in elements) {
-                double width = xGraphics.MeasureString(s, xFont).Width as double? ?? 0.0;
+                double width = xGraphics.MeasureString(s, xFont).Width;
                 if (width > unit.Value) {
                     unit.Value = width + 10;
                 }

@@ -56,7 +56,7 @@ namespace Reports
 
             document.Info.Title = DocumentTitle;
             document.Info.Subject = DocumentSubject;
-            document.Info.Author = "smartDiagnostic";
+            document.Info.Author = DefaultDefinition.DocumentAuthor;
 
             //define page format
             document.DefaultPageSetup.PageFormat = PageFormat.A4;
