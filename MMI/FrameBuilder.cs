@@ -66,45 +66,45 @@ namespace MMI
 		{
 			byte[] tempBufferIn = new byte[maxTxPacketSize];
 			byte[] tempBufferOut = new byte[maxTxPacketSize];
-			UInt32 x = (UInt32)cmd.Length;
+			UInt32 dataLength = (UInt32)cmd.Length;
 			UInt16 calculatedCrc = 0;
-			UInt16 preamble = 0;
+			UInt16 outLength = 0;
 
 			System.Buffer.BlockCopy(cmd, 0, tempBufferIn, 0, cmd.Length);
 
-			calculatedCrc = CalculateCrc(tempBufferIn, x);
+			calculatedCrc = CalculateCrc(tempBufferIn, dataLength);
 
 			// Add CRC to packet
-			tempBufferIn[x++] = (byte)calculatedCrc;
-			tempBufferIn[x++] = (byte)(calculatedCrc >> 8);
+			tempBufferIn[dataLength++] = (byte)calculatedCrc;
+			tempBufferIn[dataLength++] = (byte)(calculatedCrc >> 8);
 
 			try
 			{
-				tempBufferOut[preamble++] = (byte)ParserFlags.STARTO;        // Start Delimiter
+				tempBufferOut[outLength++] = (byte)ParserFlags.STARTO;        // Start Delimiter
 
 				// Replace special characters in data bytes
-				for (int i = 0; i < (int)x; i++)
+				for (int i = 0; i < (int)dataLength; i++)
 				{
 					if (IsSpecialChar(tempBufferIn[i]))
 					{
-						tempBufferOut[preamble++] = (byte)ParserFlags.CONTROLO;
+						tempBufferOut[outLength++] = (byte)ParserFlags.CONTROLO;
 					}
-					tempBufferOut[preamble++] = tempBufferIn[i];
+					tempBufferOut[outLength++] = tempBufferIn[i];
 				}
 
-				tempBufferOut[preamble++] = (byte)ParserFlags.ENDOFS;        // End Delimiter
+				tempBufferOut[outLength++] = (byte)ParserFlags.ENDOFS;        // End Delimiter
 			}
 			catch (IndexOutOfRangeException)
 			{
 
-				GlobalLogger.Instance.WriteLine("TxPacket to large.\n" + preamble.ToString() + "\n" + BitConverter.ToString(tempBufferOut), GlobalLogger.Level.Debug);
+				GlobalLogger.Instance.WriteLine("TxPacket to large.\n" + outLength.ToString() + "\n" + BitConverter.ToString(tempBufferOut), GlobalLogger.Level.Debug);
 
-				preamble = 0;
+				outLength = 0;
 				tempBufferOut = new byte[0];
 			}
 
-			byte[] returnBuffer = new byte[preamble];
-			System.Buffer.BlockCopy(tempBufferOut, 0, returnBuffer, 0, preamble);
+			byte[] returnBuffer = new byte[outLength];
+			System.Buffer.BlockCopy(tempBufferOut, 0, returnBuffer, 0, outLength);
 			return returnBuffer;
 		}
 
