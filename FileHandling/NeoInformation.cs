@@ -50,18 +50,18 @@ namespace FileHandling
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void WriteFile(string version, string level, string oem, string date)
 		{
-            NeoInformation onstructue = new NeoInformation();
-            onstructue.Version = version;
-            onstructue.AccessLevel = level;
-            onstructue.OemId = oem;
-            onstructue.ActivationDate = date;
+            NeoInformation content = new NeoInformation();
+            content.Version = version;
+            content.AccessLevel = level;
+            content.OemId = oem;
+            content.ActivationDate = date;
 
 			try
 			{
-				XmlSerializer serializer = new XmlSerializer(onstructue.GetType());
+				XmlSerializer serializer = new XmlSerializer(content.GetType());
                 using (StreamWriter outStream = new StreamWriter(Directories.Instance.CaldarixInfoLogFileName, false, System.Text.Encoding.UTF8))
 				{
-					serializer.Serialize(outStream, onstructue);
+					serializer.Serialize(outStream, content);
 				}
 			}
 			catch (Exception e)
