@@ -39,13 +39,17 @@ namespace FileHandling
         {
             try
             {
-                using (var f = new FileStream(filename, FileMode.OpenOrCreate))
+                using (var f = new FileStream(filename, FileMode.Open))
                 {
                     if (f.CanRead && f.CanWrite)
                     {
                         return false;
                     }
                 }
+            }
+            catch (FileNotFoundException)
+            {
+                return false;
             }
             catch (IOException)
             {

@@ -29,6 +29,7 @@ namespace FileHandling
             catch (Exception ex)
             {
                 GlobalLogger.Instance.WriteLine(ex);
+                throw;
             }
             return content;
         }
@@ -63,15 +64,15 @@ namespace FileHandling
         {
             if (!FileOperation.WaitForFileNotUsed(Directories.Instance.FirmwareTranmissionLogFileName, 1000)) return false;
 
-            FirmwareTransmission defaultFile = ReadFile(Directories.Instance.FirmwareTranmissionLogFileName);
-            FirmwareTransmission specialFile = ReadFile(specialFilename);
-            List<FirmwareTransmissionDetails> list = new List<FirmwareTransmissionDetails>(specialFile.Firmware);
-
-            list.AddRange(defaultFile.Firmware);
-            specialFile.Firmware = list.ToArray();
-
             try
             {
+                FirmwareTransmission defaultFile = ReadFile(Directories.Instance.FirmwareTranmissionLogFileName);
+                FirmwareTransmission specialFile = ReadFile(specialFilename);
+                List<FirmwareTransmissionDetails> list = new List<FirmwareTransmissionDetails>(specialFile.Firmware);
+
+                list.AddRange(defaultFile.Firmware);
+                specialFile.Firmware = list.ToArray();
+
                 XmlSerializer serializer = new XmlSerializer(specialFile.GetType());
                 using (StreamWriter sw = new StreamWriter(specialFilename, false, Encoding.UTF8))
                 {

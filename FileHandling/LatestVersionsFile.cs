@@ -50,7 +50,7 @@ namespace FileHandling
             if (content.VersionInformation.Length != content.numberOfElements)
             {
                 VersionInformation[] newContent = new VersionInformation[content.numberOfElements];
-                for (Int32 i = 0; i < content.VersionInformation.Length; i++) newContent[i] = content.VersionInformation[i];
+                for (Int32 i = 0; i < content.VersionInformation.Length && i < content.numberOfElements; i++) newContent[i] = content.VersionInformation[i];
                 content.VersionInformation = newContent;
             }
             return content;

@@ -41,6 +41,7 @@ namespace FileHandling
 			catch (Exception e)
 			{
                 GlobalLogger.Instance.WriteLine(e);
+                throw;
 			}
 			return returnStructue;
 		}
@@ -85,17 +86,17 @@ namespace FileHandling
                 return false;
             }
 
-            MMIErrorLog defaultContent = ReadFile(Directories.Instance.MMILogFileName);
-            MMIErrorLog specialContent = ReadFile(specialFilename);
-
-            foreach (MMIErrorDetail detail in defaultContent.Error)
-            {
-                specialContent.UpdateOrAddErrorDetail(detail);
-            }
-
-            //Write new error queue
             try
             {
+                MMIErrorLog defaultContent = ReadFile(Directories.Instance.MMILogFileName);
+                MMIErrorLog specialContent = ReadFile(specialFilename);
+
+                foreach (MMIErrorDetail detail in defaultContent.Error)
+                {
+                    specialContent.UpdateOrAddErrorDetail(detail);
+                }
+
+                //Write new error queue
                 XmlSerializer serializer = new XmlSerializer(specialContent.GetType());
                 using (StreamWriter outStream = new StreamWriter(specialFilename, false, System.Text.Encoding.UTF8))
                 {

@@ -34,6 +34,7 @@ namespace FileHandling
             catch (Exception e)
             {
                 GlobalLogger.Instance.WriteLine(e);
+                throw;
             }
             return content;
         }

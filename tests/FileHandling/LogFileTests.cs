@@ -35,6 +35,14 @@ namespace Tests.FileHandling
             Assert.True(FirmwareTransmission.AppendDefaultToSpecialFile(special));
             Assert.True(FirmwareTransmission.AppendDefaultToSpecialFile(special));
             Assert.Equal(4, XDocument.Load(special).Descendants("FirmwareTransmissionDetails").Count());
+
+            // an unreadable log is kept, not overwritten with the new entry alone
+            File.WriteAllText(special, "<FirmwareTransmission><Firmware>");
+            Assert.False(FirmwareTransmission.AppendDefaultToSpecialFile(special));
+            Assert.Equal("<FirmwareTransmission><Firmware>", File.ReadAllText(special));
+            File.WriteAllText(Directories.Instance.FirmwareTranmissionLogFileName, "<FirmwareTransmission><Firmware>");
+            Assert.ThrowsAny<System.Exception>(() => FirmwareTransmission.WriteFile(new FirmwareTransmissionDetails()));
+            Assert.Equal("<FirmwareTransmission><Firmware>", File.ReadAllText(Directories.Instance.FirmwareTranmissionLogFileName));
         }
 
         [Fact]
@@ -55,6 +63,11 @@ namespace Tests.FileHandling
             Assert.Equal(8, versions.VersionInformation.Length);
             Assert.Equal(3, versions.ServerVersionID(0));
             Assert.Equal(0, versions.ServerVersionID(7));
+
+            versions = new LatestVersionsFile { VersionInformation = new VersionInformation[9] };
+            versions.ServerVersionID(8, 9);
+            LatestVersionsFile.WriteFile(versions);
+            Assert.Equal(8, LatestVersionsFile.ReadFile().VersionInformation.Length);
         }
 
         [Fact]
@@ -69,6 +82,10 @@ namespace Tests.FileHandling
             XElement[] errors = XDocument.Load(special).Descendants("MMIErrorDetail").ToArray();
             Assert.Equal(new[] { "M1", "M2" }, errors.Select(e => (string)e.Element("MotorSerial")));
             Assert.Equal("Ag==", (string)errors[0].Element("ErrorBlocks").Elements().Single());
+
+            File.WriteAllText(Directories.Instance.MMILogFileName, "<MMIErrorLog><Error>");
+            Assert.ThrowsAny<System.Exception>(() => MMIErrorLog.WriteFile(new MMIErrorDetail("M3", "D1", "A1", new byte[0][], new byte[0][], new byte[0])));
+            Assert.Equal("<MMIErrorLog><Error>", File.ReadAllText(Directories.Instance.MMILogFileName));
         }
 
         [Fact]
@@ -89,6 +106,9 @@ namespace Tests.FileHandling
             XElement user = XDocument.Load(Directories.Instance.UserInfoLogFileName).Descendants("UserDetail").Single();
             Assert.Equal(System.Security.Principal.WindowsIdentity.GetCurrent().Name, (string)user.Element("UserName"));
             Assert.StartsWith("CanBeAdministrator:", (string)user.Element("LocalGroups"));
+            File.WriteAllText(Directories.Instance.UserInfoLogFileName, "<UserInformation><User>");
+            Assert.ThrowsAny<System.Exception>(() => UserInformation.WriteFile());
+            Assert.Equal("<UserInformation><User>", File.ReadAllText(Directories.Instance.UserInfoLogFileName));
         }
 
         [Fact]

@@ -87,6 +87,8 @@ namespace Tests.FileHandling
             }
             Assert.True(FileOperation.DeleteFile(moved));
             Assert.False(File.Exists(moved));
+            Assert.False(FileOperation.FileIsInUse(moved));
+            Assert.False(File.Exists(moved));
 
             File.WriteAllText(folder + "sub" + Path.DirectorySeparatorChar + "left.txt", "x");
             FileOperation.RecursiveDeleteDirectory(folder);
