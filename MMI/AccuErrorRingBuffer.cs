@@ -218,7 +218,7 @@ namespace MMI
             typeof(System.UInt16), UInt16.MinValue, UInt16.MaxValue,
                 1, 1,//ISO + SI Scaling
                  x => x, x => x,
-                "Spanung Zelle 7", "", "", "", ""));
+                "Spanung Zelle 7", "mV", "", "", ""));
 
             this.allParameters.Add(index, new ParameterValue(ParameterIds.INVALID, index++,
             ParameterValue.IsReadOnly(false, false, false, false, false),

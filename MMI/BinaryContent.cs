@@ -111,7 +111,7 @@ namespace MMI
         private byte[] convertIntelHexToContentBytes(string intelHex)
         {
             int ixByteArray = 0;
-            byte[] data = new byte[((intelHex.Length) - 1) / 2];
+            byte[] data = new byte[intelHex.Length / 2];
             if (intelHex.StartsWith(":"))
             {
                 intelHex = intelHex.Substring(1);

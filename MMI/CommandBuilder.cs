@@ -191,7 +191,7 @@ namespace MMI
                 case (byte)SubCommands.SET: //response to a set
                     byte replyOpcode = this.responseMessage[iresponseCnt++];
                     if (replyOpcode != generatedMessage[iresponseCnt - 1]) { result = ParseErrorCodes.NOTSUPPORTED; }//wrong operationkode returned
-                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
+                    else if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {//subcommand okay
                         result = ParseErrorCodes.SUCCESS;
                         operationMode = (OperationModes)replyOpcode;
@@ -267,7 +267,7 @@ namespace MMI
                     break;
                 case (byte)SubCommands.SET://response to a set
                     if (this.responseMessage[iresponseCnt++] != generatedMessage[iresponseCnt - 1]) { result = ParseErrorCodes.NOTSUPPORTED; }//wrong operationkode returned
-                    if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
+                    else if (this.responseMessage[iresponseCnt++] == (byte)Subcommands_MMI_HW.ACKN_OK)
                     {//subcommand okay                        
                         result = ParseErrorCodes.SUCCESS;
                     }
@@ -408,7 +408,7 @@ namespace MMI
                     return generatedMessage;
                 }
             }
-            else if(sub==SubCommands.SET && cmd==Command_FirmwareTyps.ACCU_DFI_FILE && versionHigh !=0 && versionLow !=0)
+            else if(sub==SubCommands.SET && cmd==Command_FirmwareTyps.ACCU_DFI_FILE && (versionHigh !=0 || versionLow !=0))
             {
                 generatedMessage = new Byte[4];
                 generatedMessage[0] = (Byte)cmd;

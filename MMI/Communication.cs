@@ -163,15 +163,17 @@ namespace MMI
 			Thread.Sleep(10);
 
 			// Continue reading report
-			if (mmiDevice != null)
+			HidDevice device = mmiDevice;
+			if (device != null)
 			{
-				mmiDevice.ReadReport(OnReport);
+				device.ReadReport(OnReport);
 			}
 		}
 
 		public bool SendMessage(byte[] message)
 		{
-			if (!deviceIsAttached)
+			HidDevice device = mmiDevice;
+			if (!deviceIsAttached || device == null)
 			{
 				return false;
 			}
@@ -203,7 +205,7 @@ namespace MMI
 				remaining -= (int)MaxData.FRAME;
 
 				// write report to device
-				if (!mmiDevice.Write(buff))
+				if (!device.Write(buff))
 				{
 					return false;
 				}

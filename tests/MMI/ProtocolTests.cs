@@ -101,6 +101,12 @@ namespace Tests.MMI
             Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.FirmwareVersionTransmission(Command_FirmwareTyps.ACCU_DFI_FILE, SubCommands.SET, 2, 5)));
             Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.FirmwareVersionTransmission(Command_FirmwareTyps.ACCU_DFI_FILE, SubCommands.GET)));
             Assert.Equal(new byte[] { 2, 5 }, builder.DFIVersion);
+            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.FirmwareVersionTransmission(Command_FirmwareTyps.ACCU_DFI_FILE, SubCommands.SET, 3, 0)));
+            Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(builder.FirmwareVersionTransmission(Command_FirmwareTyps.ACCU_DFI_FILE, SubCommands.GET)));
+            Assert.Equal(new byte[] { 3, 0 }, builder.DFIVersion);
+
+            // a hex line without its record marker gives the same bytes
+            Assert.Equal(new BinaryContent(new[] { ":0300300002337A1E" }).getNextBlock(), new BinaryContent(new[] { "0300300002337A1E" }).getNextBlock());
         }
 
         [Fact]
@@ -148,6 +154,7 @@ namespace Tests.MMI
             Assert.Equal(40.05, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.T_PACK1_MAX).ReadableValue, 6);
             Assert.Equal(4150, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.U_CELL_1).ReadableValue);
             Assert.Equal(3, record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.DFI_VERSION).ReadableValue);
+            Assert.Equal("mV", record.GetSingleParameter(AccuErrorRingBuffer.AccuElement.U_CELL_7).Unit);
 
             Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(communication, builder.RingBufferDelete(RingBufferIds.ACCU_ERROR_LOG)));
             Assert.Equal(ParseErrorCodes.SUCCESS, Bench.Send(communication, builder.RingBufferStartTransmission(RingBufferIds.ACCU_ERROR_LOG)));
@@ -174,6 +181,13 @@ namespace Tests.MMI
             Assert.Equal(ParseErrorCodes.NOTSUPPORTED, builder.ParseResponse(new byte[] { 0x12, 0x10, 0x16 }));
             Assert.Equal(ParseErrorCodes.FATALERROR, builder.ParseResponse(new byte[] { 0x11, 0x10, 0x11, 0x03 }));
             Assert.Equal(ParseErrorCodes.NOTSUPPORTED, builder.ParseResponse(new byte[] { 0x12, 0x10, 0x11, 0x07 }));
+
+            // a SET acknowledged with another mode or flag than the one sent
+            builder.ModeFlag(SubCommands.SET, OperationModes.SERVICE);
+            Assert.Equal(ParseErrorCodes.NOTSUPPORTED, builder.ParseResponse(new byte[] { 0x11, 0x11, (byte)OperationModes.DRIVING, 0x11 }));
+            Assert.NotEqual(OperationModes.DRIVING, builder.OperationMode);
+            builder.UpdateFlag(SubCommands.SET, UpdateFlags.DOUPDATE);
+            Assert.Equal(ParseErrorCodes.NOTSUPPORTED, builder.ParseResponse(new byte[] { 0x12, 0x11, (byte)UpdateFlags.DONTUPDATE, 0x11 }));
         }
     }
 }
