@@ -238,7 +238,7 @@ namespace Reports {
                     // If the current word is too long to fit on a line even on it's own then
                     // split the word up.
                     while(word.Length > width) {
-                        strBuilder.Append(word.Substring(0, width - 1) + "-");
+                        strBuilder.Append(word.Substring(0, width - 1) + "-\n");
                         word = word.Substring(width - 1);
                     }
 

@@ -136,7 +136,7 @@ namespace Reports {
 
             foreach (string s in elements) {
                 double width = xGraphics.MeasureString(s, xFont).Width;
-                if (width > unit.Value) {
+                if (width + 10 > unit.Value) {
                     unit.Value = width + 10;
                 }
             }

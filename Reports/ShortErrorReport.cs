@@ -172,6 +172,16 @@ namespace Reports
                 row.Cells[i].Format.Font.Size = DefaultDefinition.ContentFont.Size;
                 row.Cells[i].Shading.Color = DefaultDefinition.TableGray;
             }
+
+            row = table.AddRow();
+            row.Cells[0].AddParagraph(productionLabel);
+            row.Cells[1].AddParagraph(productionInformation);
+
+            for (int i = 0; i < table.Columns.Count; i++)
+            {
+                row.Cells[i].Format.Font.Name = DefaultDefinition.ContentFont.Name;
+                row.Cells[i].Format.Font.Size = DefaultDefinition.ContentFont.Size;
+            }
         }
 
         public void AddComponentDetailInformation(string motorTableCaption, string batteryTableCaption, string mmiTableCaption,

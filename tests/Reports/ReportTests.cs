@@ -62,6 +62,14 @@ namespace Tests.Reports
             string[] pages = Render(report.Document);
             Assert.Single(pages);
             Assert.Contains("Radumfang 2100 mm Maximale Geschwindigkeit 25.5 km/h", pages[0]);
+
+            // a later label wider by less than the margin still sets the width
+            report = new MMISettingsReport("Settings", "MMI", "Drive settings", "2026-12-10", "missing.png");
+            report.AddContentToDocument(new[] { "Radumfangs" }, new[] { "2100" }, new[] { "mm" });
+            MMISettingsReport twoLabels = new MMISettingsReport("Settings", "MMI", "Drive settings", "2026-12-10", "missing.png");
+            twoLabels.AddContentToDocument(new[] { "Radumfang", "Radumfangs" }, new[] { "2100", "2100" }, new[] { "mm", "mm" });
+            Assert.Equal(report.Document.Sections[0].Elements.OfType<Table>().Single().Columns[0].Width.Point,
+                twoLabels.Document.Sections[0].Elements.OfType<Table>().Single().Columns[0].Width.Point);
         }
 
         [Fact]
@@ -73,7 +81,7 @@ namespace Tests.Reports
                 bitmap.Save(image, ImageFormat.Png);
             }
             File.WriteAllText(Directories.Instance.RegistrationInformationFileName,
-                "<RegistrationInformation><ComanyName>Bikes and Service Workshop Ltd Berlin</ComanyName><Street>Main Road</Street><StreetNumber>7</StreetNumber><Zip>10115</Zip><City>Berlin</City></RegistrationInformation>");
+                "<RegistrationInformation><ComanyName>Bikes and Service Workshop Ltd Berlin</ComanyName><Street>Main Road</Street><StreetNumber>7</StreetNumber><Zip>10115</Zip><City>Berlin</City><PhoneNumber>0049301234567890123456789012345678901234</PhoneNumber></RegistrationInformation>");
             ShortErrorReport report = new ShortErrorReport("Service Report", "Errors", image, true, "Workshop A");
             report.AddComponentInformation("Components", "Production", "2026", "Distance", "1234 km", "Version", "3.4");
             report.AddComponentDetailInformation("Motor", "Battery", "MMI", new[] { "Serial" }, new[] { "M1" }, new[] { "A1" }, new[] { "D1" });
@@ -89,7 +97,8 @@ namespace Tests.Reports
             Assert.Contains("Bikes and Service Workshop Ltd Berlin * Main Road 7 * 10115 Berlin", page);
             Assert.DoesNotContain("Be-", page);
             Assert.Contains("Calnorix Service", page);
-            Assert.Contains("Distance 1234 km Version 3.4", page);
+            Assert.Contains("004930123456789012345678901234567- 8901234", page);
+            Assert.Contains("Distance 1234 km Version 3.4 Production 2026", page);
             Assert.Contains("Motor Battery MMI Serial M1 A1 D1", page);
             Assert.Contains("#8- 1: - Motor Error: - Motor temperature above 90\u00b0C - Power- stage overheat. Check the motor and power- stage temperature.", page);
             Assert.Contains("Accu error 3 Check the battery: read its error records.", page);
